@@ -580,6 +580,14 @@ namespace TaxCSYS
 
 
         /// <summary>
+        /// 更新自动取得的数据（预缴税额）
+        /// </summary>
+        private static void UpdateData()
+        {
+            UpdateYjk();
+        }
+
+        /// <summary>
         /// 取得应年度纳税的预缴税额
         /// </summary>
         private static void UpdateYjk()

@@ -15,7 +15,6 @@ using TaxCSYS.ReportP;
 using System.Xml;
 
 using System.Web.Services.Protocols;
-using Aspose.Cells;
 
 
 namespace TaxCSYS

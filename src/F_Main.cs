@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace TaxCSYS
+{
+    public class F_Main : Form
+    {
+    }
+}
