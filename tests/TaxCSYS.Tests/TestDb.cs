@@ -22,6 +22,46 @@ namespace TaxCSYS.Tests
             return dir;
         }
 
+        /// <summary>
+        /// A registered taxpayer with last year's period, as F_0101000_1's good save leaves it
+        /// (SYS_USER, every SYS_MENU table seeded through Public.InitTableRow, SYS_TABLE, SYS_PERIOD),
+        /// then chosen as the main window chooses a period.
+        /// </summary>
+        public static void SeedTaxpayer(string nsrlsh = "T001", string zsfs = "查账征收", string cwbblx = "101:企业会计准则_一般企业", int pid = 1)
+        {
+            string sbnd = (DateTime.Now.Year - 1).ToString();
+            SessionName.Sbnd = sbnd;
+            SessionName.Sbqq = sbnd + "-1-1";
+            SessionName.Sbqz = sbnd + "-12-31";
+            SessionName.PID = pid;
+            string nsrsbh = "91420100" + nsrlsh;
+            System.Data.OleDb.OleDbParameter[] prams = {
+                new System.Data.OleDb.OleDbParameter("@NSRLSH", System.Data.OleDb.OleDbType.VarChar) { Value = nsrlsh },
+                new System.Data.OleDb.OleDbParameter("@NSRSBH", System.Data.OleDb.OleDbType.VarChar) { Value = nsrsbh },
+                new System.Data.OleDb.OleDbParameter("@NIANDU", System.Data.OleDb.OleDbType.VarChar) { Value = sbnd },
+                new System.Data.OleDb.OleDbParameter("@ZSFS", System.Data.OleDb.OleDbType.VarChar) { Value = zsfs },
+                new System.Data.OleDb.OleDbParameter("@CWBBLX", System.Data.OleDb.OleDbType.VarChar) { Value = cwbblx },
+                new System.Data.OleDb.OleDbParameter("@PID", System.Data.OleDb.OleDbType.Integer) { Value = pid },
+            };
+            DataBaseCmd.ExcuteCommandParam("insert into SYS_USER(NSRLSH,NSRSBH,NIANDU,ZSFS,CWBBLX,PID,NSRMC,SDSZGJG,AREACODE,SSHY,GYQY,ZJG,ZCZE,QYCYRS,PRINTRADOM,PRINTRADOM1) " +
+                "values(@NSRLSH,@NSRSBH,@NIANDU,@ZSFS,@CWBBLX,@PID,'测试公司','国税','420100','5110','其他企业','0',5000000,50,'','')", "SYS_USER", prams);
+            System.Data.DataTable menu = DataBaseCmd.OpenSQLdt("select TABLENAME from SYS_MENU");
+            foreach (System.Data.DataRow row in menu.Rows)
+            {
+                string t = row["TABLENAME"].ToString().Trim();
+                if (t != "" && t != "NSPG_B_B100010" && t != "NSPG_B_B000080" && t != "NSPG_B_B100094")
+                    Public.InitTableRow(t, nsrlsh, nsrsbh, SessionName.Sbqq, SessionName.Sbqz, sbnd, pid.ToString());
+            }
+            DataBaseCmd.ExcuteCommandParam("insert into SYS_TABLE(NSRLSH,NSRSBH,NIANDU,TABLENAME,CODE,PID,Type) select @NSRLSH,@NSRSBH,@NIANDU,TABLENAME,CODE,@PID,Type from SYS_MENU where CANFILL='1'",
+                "SYS_TABLE", new System.Data.OleDb.OleDbParameter[] { prams[0], prams[1], prams[2], prams[5] });
+            DataBaseCmd.ExcuteCommandParam("insert into SYS_PERIOD(NSRLSH,NSRSBH,NIANDU,SBQQ,SBQZ,XH,PID,ISCURRENT) values(@NSRLSH,@NSRSBH,@NIANDU,@SBQQ,@SBQZ,1,@PID,1)",
+                "SYS_PERIOD", new System.Data.OleDb.OleDbParameter[] { prams[0], prams[1], prams[2],
+                    new System.Data.OleDb.OleDbParameter("@SBQQ", System.Data.OleDb.OleDbType.VarChar) { Value = SessionName.Sbqq },
+                    new System.Data.OleDb.OleDbParameter("@SBQZ", System.Data.OleDb.OleDbType.VarChar) { Value = SessionName.Sbqz }, prams[5] });
+            Public.SetSessionName(nsrlsh);
+            SessionName.PID = pid;
+        }
+
         /// <summary>Texts of the message boxes closed while the action ran.</summary>
         public static System.Collections.Generic.List<string> AnswerMessages(Action action, DialogResult answer = DialogResult.OK)
         {
