@@ -35,16 +35,9 @@ namespace TaxCSYS.Tests
             SessionName.Sbqz = sbnd + "-12-31";
             SessionName.PID = pid;
             string nsrsbh = "91420100" + nsrlsh;
-            System.Data.OleDb.OleDbParameter[] prams = {
-                new System.Data.OleDb.OleDbParameter("@NSRLSH", System.Data.OleDb.OleDbType.VarChar) { Value = nsrlsh },
-                new System.Data.OleDb.OleDbParameter("@NSRSBH", System.Data.OleDb.OleDbType.VarChar) { Value = nsrsbh },
-                new System.Data.OleDb.OleDbParameter("@NIANDU", System.Data.OleDb.OleDbType.VarChar) { Value = sbnd },
-                new System.Data.OleDb.OleDbParameter("@ZSFS", System.Data.OleDb.OleDbType.VarChar) { Value = zsfs },
-                new System.Data.OleDb.OleDbParameter("@CWBBLX", System.Data.OleDb.OleDbType.VarChar) { Value = cwbblx },
-                new System.Data.OleDb.OleDbParameter("@PID", System.Data.OleDb.OleDbType.Integer) { Value = pid },
-            };
             DataBaseCmd.ExcuteCommandParam("insert into SYS_USER(NSRLSH,NSRSBH,NIANDU,ZSFS,CWBBLX,PID,NSRMC,SDSZGJG,AREACODE,SSHY,GYQY,ZJG,ZCZE,QYCYRS,PRINTRADOM,PRINTRADOM1) " +
-                "values(@NSRLSH,@NSRSBH,@NIANDU,@ZSFS,@CWBBLX,@PID,'测试公司','国税','420100','5110','其他企业','0',5000000,50,'','')", "SYS_USER", prams);
+                "values(@NSRLSH,@NSRSBH,@NIANDU,@ZSFS,@CWBBLX,@PID,'测试公司','国税','420100','5110','其他企业','0',5000000,50,'','')", "SYS_USER",
+                new[] { P("@NSRLSH", nsrlsh), P("@NSRSBH", nsrsbh), P("@NIANDU", sbnd), P("@ZSFS", zsfs), P("@CWBBLX", cwbblx), P("@PID", pid) });
             System.Data.DataTable menu = DataBaseCmd.OpenSQLdt("select TABLENAME from SYS_MENU");
             foreach (System.Data.DataRow row in menu.Rows)
             {
@@ -53,13 +46,16 @@ namespace TaxCSYS.Tests
                     Public.InitTableRow(t, nsrlsh, nsrsbh, SessionName.Sbqq, SessionName.Sbqz, sbnd, pid.ToString());
             }
             DataBaseCmd.ExcuteCommandParam("insert into SYS_TABLE(NSRLSH,NSRSBH,NIANDU,TABLENAME,CODE,PID,Type) select @NSRLSH,@NSRSBH,@NIANDU,TABLENAME,CODE,@PID,Type from SYS_MENU where CANFILL='1'",
-                "SYS_TABLE", new System.Data.OleDb.OleDbParameter[] { prams[0], prams[1], prams[2], prams[5] });
+                "SYS_TABLE", new[] { P("@NSRLSH", nsrlsh), P("@NSRSBH", nsrsbh), P("@NIANDU", sbnd), P("@PID", pid) });
             DataBaseCmd.ExcuteCommandParam("insert into SYS_PERIOD(NSRLSH,NSRSBH,NIANDU,SBQQ,SBQZ,XH,PID,ISCURRENT) values(@NSRLSH,@NSRSBH,@NIANDU,@SBQQ,@SBQZ,1,@PID,1)",
-                "SYS_PERIOD", new System.Data.OleDb.OleDbParameter[] { prams[0], prams[1], prams[2],
-                    new System.Data.OleDb.OleDbParameter("@SBQQ", System.Data.OleDb.OleDbType.VarChar) { Value = SessionName.Sbqq },
-                    new System.Data.OleDb.OleDbParameter("@SBQZ", System.Data.OleDb.OleDbType.VarChar) { Value = SessionName.Sbqz }, prams[5] });
+                "SYS_PERIOD", new[] { P("@NSRLSH", nsrlsh), P("@NSRSBH", nsrsbh), P("@NIANDU", sbnd), P("@SBQQ", SessionName.Sbqq), P("@SBQZ", SessionName.Sbqz), P("@PID", pid) });
             Public.SetSessionName(nsrlsh);
             SessionName.PID = pid;
+        }
+
+        static System.Data.OleDb.OleDbParameter P(string name, object value)
+        {
+            return new System.Data.OleDb.OleDbParameter(name, value is int ? System.Data.OleDb.OleDbType.Integer : System.Data.OleDb.OleDbType.VarChar) { Value = value };
         }
 
         /// <summary>Texts of the message boxes closed while the action ran.</summary>
