@@ -53,9 +53,11 @@ namespace TaxCSYS.Tests
             SessionName.PID = pid;
         }
 
-        static System.Data.OleDb.OleDbParameter P(string name, object value)
+        // The program's OleDbParameter (the Jet stand-in) has a namesake in System.Data that this
+        // assembly also sees, so the helper hands SQLite's parameter to the stand-in instead.
+        static System.Data.IDataParameter P(string name, object value)
         {
-            return new System.Data.OleDb.OleDbParameter(name, value is int ? System.Data.OleDb.OleDbType.Integer : System.Data.OleDb.OleDbType.VarChar) { Value = value };
+            return new Mono.Data.Sqlite.SqliteParameter(name, value);
         }
 
         /// <summary>Texts of the message boxes closed while the action ran.</summary>
