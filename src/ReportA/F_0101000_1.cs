@@ -53,6 +53,7 @@ namespace TaxCSYS.ReportA
         private Label label1;
         private TextBox x_edtPID;
         private TextBox x_edtNSRLSH;
+        private TextBox x_edtNIANDU;
         private TextBox x_edtAREACODE;
         private TextBox x_edtPRINTRADOM;
         private TextBox DJJGDM;
@@ -87,6 +88,7 @@ namespace TaxCSYS.ReportA
             this.x_edtAREACODE = new System.Windows.Forms.TextBox();
             this.x_edtPID = new System.Windows.Forms.TextBox();
             this.x_edtNSRLSH = new System.Windows.Forms.TextBox();
+            this.x_edtNIANDU = new System.Windows.Forms.TextBox();
             this.cbxAREACODE = new System.Windows.Forms.ComboBox();
             this.label16 = new System.Windows.Forms.Label();
             this.btnQuery = new System.Windows.Forms.Button();
@@ -144,6 +146,7 @@ namespace TaxCSYS.ReportA
             this.groupBox1.Controls.Add(this.x_edtAREACODE);
             this.groupBox1.Controls.Add(this.x_edtPID);
             this.groupBox1.Controls.Add(this.x_edtNSRLSH);
+            this.groupBox1.Controls.Add(this.x_edtNIANDU);
             this.groupBox1.Controls.Add(this.cbxAREACODE);
             this.groupBox1.Controls.Add(this.label16);
             this.groupBox1.Controls.Add(this.btnQuery);
@@ -241,6 +244,11 @@ namespace TaxCSYS.ReportA
             this.x_edtPID.Size = new System.Drawing.Size(30, 21);
             this.x_edtPID.TabIndex = 483;
             this.x_edtPID.Visible = false;
+            // 
+            // x_edtNIANDU：纳税人登记时的申报年度，与 SYS_USER.PID 一起对应其所属期
+            // 
+            this.x_edtNIANDU.Name = "x_edtNIANDU";
+            this.x_edtNIANDU.Visible = false;
             // 
             // x_edtNSRLSH
             // 
@@ -938,10 +946,11 @@ namespace TaxCSYS.ReportA
             }
             else
             {
-                string pid = DataBaseCmd.GetFieldValue("select MAX(PID) AS PID from SYS_USER ", "PID");
+                string pid = DataBaseCmd.GetFieldValue("select MAX(PID) AS PID from SYS_PERIOD ", "PID");
                 if (pid == "") pid = "0";
                 this.btnSave.Enabled = true;
                 x_edtPID.Text = (int.Parse(pid) + 1).ToString(); ;
+                x_edtNIANDU.Text = SessionName.Sbnd;
             }
 
             cbxAREACODE.SelectedValue = x_edtAREACODE.Text;

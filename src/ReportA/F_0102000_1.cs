@@ -31,6 +31,7 @@ namespace TaxCSYS.ReportA
         private ComboBox x_cbxD201;
         private Label label7;
         private TextBox x_edtPID;
+        private TextBox x_edtNSRLSH;
         private string sTableName = "SYS_PERIOD";
         public string sMethod = "";
         public string sSelectedNIANDU = "";
@@ -74,6 +75,7 @@ namespace TaxCSYS.ReportA
                 // its year ends; the next two lines span that year, from January 1 to December 31.
                 this.x_cbxNIANDU.Text = DateTime.Now.AddYears(-1).Year.ToString();
                 this.x_edtNSRSBH.Text = SessionName.Nsrsbh;
+                this.x_edtNSRLSH.Text = SessionName.Nsrlsh;
                 this.x_dtpSBQQ.Value = DateTime.Parse(this.x_cbxNIANDU.Text + "-01-01");
                 this.x_dtpSBQZ.Value = DateTime.Parse(this.x_cbxNIANDU.Text + "-12-31");
                 // Only the start date is locked here, while the end date stays editable; in Edit
@@ -107,8 +109,9 @@ namespace TaxCSYS.ReportA
                 try
                 {
                     // Runs before the ISCURRENT check below, so a brand-new period row already
-                    // exists when that check may mark it current.
-                    Public.SavePageControlValue(this, "NSRLSH", this.sMethod, this.sTableName);
+                    // exists when that check may mark it current. Keyed on PID, so an Edit changes
+                    // this period's row only, not every period of the taxpayer.
+                    Public.SavePageControlValue(this, "PID", this.sMethod, this.sTableName);
                     // Only marks this period current when no row for this taxpayer is current yet;
                     // an existing current period is left as it is.
                     if (DataBaseCmd.GetRecordCount("select * from " + this.sTableName + " where NSRLSH='" + SessionName.Nsrlsh + "' and ISCURRENT=true ") == 0)
@@ -153,7 +156,7 @@ namespace TaxCSYS.ReportA
                             // Most fillable schedules get a single row with XH = 1. A failing
                             // insert is reported with its SQL and the loop goes on, so the other
                             // schedules are still created.
-                            string text = "insert into " + view["TABLENAME"].ToString() + "(NSRSBH,NIANDU,SBQQ,SBQZ,XH,PID) values('" + sNSRSBH + "','" + this.x_cbxNIANDU.Text + "','" + this.x_dtpSBQQ.Value + "','" + this.x_dtpSBQZ.Value + "',1," + sPID + ")";
+                            string text = "insert into " + view["TABLENAME"].ToString() + "(NSRLSH,NSRSBH,NIANDU,SBQQ,SBQZ,XH,PID) values('" + this.x_edtNSRLSH.Text + "','" + sNSRSBH + "','" + this.x_cbxNIANDU.Text + "','" + this.x_dtpSBQQ.Value + "','" + this.x_dtpSBQZ.Value + "',1," + sPID + ")";
                             try
                             {
                                 DataBaseCmd.ExecSQL(text);
@@ -167,7 +170,7 @@ namespace TaxCSYS.ReportA
                 }
                 // Registers every fillable schedule for this period in SYS_TABLE. This statement
                 // sits outside the per-row try, so a failure here is reported by btnSave_Click.
-                DataBaseCmd.ExecSQL(string.Concat(new object[] { "Insert into SYS_TABLE(NSRSBH,NIANDU,TABLENAME,CODE,PID) select '", sNSRSBH, "','", this.x_cbxNIANDU.Text, "',TABLENAME,CODE,", sPID, " from SYS_MENU where CANFILL='1'" }));
+                DataBaseCmd.ExecSQL(string.Concat(new object[] { "Insert into SYS_TABLE(NSRLSH,NSRSBH,NIANDU,TABLENAME,CODE,PID) select '", this.x_edtNSRLSH.Text, "','", sNSRSBH, "','", this.x_cbxNIANDU.Text, "',TABLENAME,CODE,", sPID, " from SYS_MENU where CANFILL='1'" }));
             }
             dataSet.Dispose();
         }
@@ -184,19 +187,19 @@ namespace TaxCSYS.ReportA
                         int num = 1;
                         while (num < 28)
                         {
-                            strSQL = "insert into " + tableName + "(NSRSBH,NIANDU,SBQQ,SBQZ,XH,PID) values('" + sNSRSBH + "','" + this.x_cbxNIANDU.Text + "','" + this.x_dtpSBQQ.Text + "','" + this.x_dtpSBQZ.Text + "','" + num + "'," + sPID + ")";
+                            strSQL = "insert into " + tableName + "(NSRLSH,NSRSBH,NIANDU,SBQQ,SBQZ,XH,PID) values('" + this.x_edtNSRLSH.Text + "','" + sNSRSBH + "','" + this.x_cbxNIANDU.Text + "','" + this.x_dtpSBQQ.Text + "','" + this.x_dtpSBQZ.Text + "','" + num + "'," + sPID + ")";
                             DataBaseCmd.ExecSQL(strSQL);
                             num++;
                         }
                         return;
                     }
-                // Creates rows XH 1 through 13.
+                // Creates rows XH 1 through 27, as for A105080.
                 case "NSPG_A_A105081":
                     {
                         int num2 = 1;
-                        while (num2 < 14)
+                        while (num2 < 28)
                         {
-                            strSQL = "insert into " + tableName + "(NSRSBH,NIANDU,SBQQ,SBQZ,XH,PID) values('" + sNSRSBH + "','" + this.x_cbxNIANDU.Text + "','" + this.x_dtpSBQQ.Text + "','" + this.x_dtpSBQZ.Text + "','" + num2 + "'," + sPID + ")";
+                            strSQL = "insert into " + tableName + "(NSRLSH,NSRSBH,NIANDU,SBQQ,SBQZ,XH,PID) values('" + this.x_edtNSRLSH.Text + "','" + sNSRSBH + "','" + this.x_cbxNIANDU.Text + "','" + this.x_dtpSBQQ.Text + "','" + this.x_dtpSBQZ.Text + "','" + num2 + "'," + sPID + ")";
                             DataBaseCmd.ExecSQL(strSQL);
                             num2++;
                         }
@@ -286,10 +289,12 @@ namespace TaxCSYS.ReportA
             this.btnSave = new Button();
             this.rtbExplain = new RichTextBox();
             this.x_edtPID = new TextBox();
+            this.x_edtNSRLSH = new TextBox();
             this.groupBox1.SuspendLayout();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             this.groupBox1.Controls.Add(this.x_edtPID);
+            this.groupBox1.Controls.Add(this.x_edtNSRLSH);
             this.groupBox1.Controls.Add(this.label7);
             this.groupBox1.Controls.Add(this.x_cbxD201);
             this.groupBox1.Controls.Add(this.tbNSRMC);
@@ -491,6 +496,8 @@ namespace TaxCSYS.ReportA
             this.x_edtPID.ReadOnly = true;
             this.x_edtPID.Size = new Size(120, 14);
             this.x_edtPID.TabIndex = 1403;
+            this.x_edtNSRLSH.Name = "x_edtNSRLSH";
+            this.x_edtNSRLSH.Visible = false;
             this.AutoScaleDimensions = new SizeF(6f, 12f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(808, 430);
