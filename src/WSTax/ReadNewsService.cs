@@ -10,9 +10,17 @@ namespace TaxCSYS.WSTax
     [WebServiceBinding(Name = "ReadNewsServiceSoap", Namespace = "http://tempuri.org/")]
     public class ReadNewsService : SoapHttpClientProtocol
     {
+        // 在第一个代理建立之前读取：Mono 下 System.Web.Services 初始化之后，
+        // 测试宿主里的 appSettings 就读不到了
+        private static readonly string sUrl = ConfigurationManager.AppSettings["TaxCSYS_WSTax_ReadNewsService"];
+
+        static ReadNewsService()
+        {
+        }
+
         public ReadNewsService()
         {
-            this.Url = ConfigurationManager.AppSettings["TaxCSYS_WSTax_ReadNewsService"];
+            this.Url = sUrl;
         }
 
         [SoapDocumentMethod("http://tempuri.org/articleShow", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/")]
