@@ -2187,6 +2187,9 @@ namespace TaxCSYS.ReportA
             this.btnCancel.Visible = false;
             this.x_edtS1.Visible = false;
             this.x_cbxS2.Visible = false;
+            // 按保存的放弃减免（S2）、修改预缴（S6）恢复按钮
+            this.getXiaoWei();
+            this.getYjk();
 
 		}
 		#endregion
@@ -2313,7 +2316,7 @@ namespace TaxCSYS.ReportA
                
                 // The relief applies only when the session flag marks the firm as small and
                 // low-profit; in every other case rows 17 and 18 are forced to 0.00.
-                if (SessionName.XiaoWei == "1")
+                if (SessionName.XiaoWei == "1" && bGet)
                 {
                     if (checkBox1.Checked == true)
                     {
@@ -2399,10 +2402,29 @@ namespace TaxCSYS.ReportA
 
         private void btnGet_Click(object sender, EventArgs e)
         {
+            // 我要享受：取消放弃，清除放弃原因，重算减免税额
+            this.bGet = true;
+            this.x_cbxS2.SelectedIndex = -1;
+            this.x_edtS1.Text = "";
+            this.x_edtS1.Visible = false;
+            this.x_cbxS2.Visible = false;
+            this.btnGet.Visible = false;
+            this.btnCancel.Visible = true;
+            this.x_edtD1_TextChanged(this.x_edtD1, e);
+            bChange = true;
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            // 我要放弃：同 getXiaoWei 中已放弃的状态，S2 记放弃原因
+            this.bGet = false;
+            this.x_cbxS2.SelectedIndex = 0;
+            this.btnGet.Visible = true;
+            this.btnCancel.Visible = false;
+            this.x_edtS1.Visible = true;
+            this.x_cbxS2.Visible = true;
+            this.x_edtD17.Text = "0.00";
+            bChange = true;
         }
 
         private void getXiaoWei()
@@ -2434,7 +2456,7 @@ namespace TaxCSYS.ReportA
                 if (double.Parse(this.x_edtD17.Text) > 0)//表示符合小型微利，有免征税额
                 {
                     this.btnGet.Visible = false;
-
+                    this.btnCancel.Visible = true;
                 }
                 else
                 {
@@ -2454,14 +2476,30 @@ namespace TaxCSYS.ReportA
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
+            // 征收方式改变后按所选方式重算
+            this.x_edtD1_TextChanged(this.x_edtD1, e);
         }
 
         private void btnGet1_Click(object sender, EventArgs e)
         {
+            // 我不修改：已预缴税额取回 D24，清除修改理由
+            this.x_edtD19.Text = this.x_edtD24.Text;
+            this.x_edtS6.Text = "";
+            this.x_edtS6.Visible = false;
+            this.btnGet1.Visible = false;
+            this.btnCancel1.Visible = true;
+            bGetYjk = false;
+            bChange = true;
         }
 
         private void btnCancel1_Click(object sender, EventArgs e)
         {
+            // 我要修改：填写修改理由 S6
+            this.btnGet1.Visible = true;
+            this.btnCancel1.Visible = false;
+            this.x_edtS6.Visible = true;
+            bGetYjk = true;
+            bChange = true;
         }
 
         private void x_edtS6_Enter(object sender, EventArgs e)
