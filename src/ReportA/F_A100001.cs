@@ -2346,6 +2346,8 @@ namespace TaxCSYS.ReportA
                     x_edtD17.Text = ldouble.ToString("#,##0.00");
                     x_edtD18.Text = rdouble.ToString("#,##0.00");
                 }
+                // 未放弃且有减免税额时可选“我要放弃”（同 getXiaoWei）
+                this.btnCancel.Visible = bGet && double.Parse(x_edtD17.Text) > 0;
                 // Row 20 = row 16 - row 17 - row 19. A negative value is a refund and is kept as
                 // negative.
                 x_edtD20.Text = (double.Parse(x_edtD16.Text) - double.Parse(x_edtD17.Text) - double.Parse(x_edtD19.Text)).ToString("#,##0.00");
