@@ -142,7 +142,7 @@ namespace TaxCSYS.ReportA
             this.x_edtR18D7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.x_edtR18D7.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
             this.x_edtR18D7.Click += new System.EventHandler(this.x_edtA1_Click);
-            this.x_edtR18D7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x_edtA1_Enter);
+            this.x_edtR18D7.Enter += new System.EventHandler(this.x_edtA1_Enter);
             this.x_edtR18D7.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR18D7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             //
@@ -684,7 +684,7 @@ namespace TaxCSYS.ReportA
             this.x_edtR18D1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.x_edtR18D1.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
             this.x_edtR18D1.Click += new System.EventHandler(this.x_edtA1_Click);
-            this.x_edtR18D1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x_edtA1_Enter);
+            this.x_edtR18D1.Enter += new System.EventHandler(this.x_edtA1_Enter);
             this.x_edtR18D1.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR18D1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             //
@@ -810,7 +810,7 @@ namespace TaxCSYS.ReportA
             this.x_edtR18D2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.x_edtR18D2.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
             this.x_edtR18D2.Click += new System.EventHandler(this.x_edtA1_Click);
-            this.x_edtR18D2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x_edtA1_Enter);
+            this.x_edtR18D2.Enter += new System.EventHandler(this.x_edtA1_Enter);
             this.x_edtR18D2.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR18D2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             //
@@ -918,7 +918,7 @@ namespace TaxCSYS.ReportA
             this.x_edtR18D3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.x_edtR18D3.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
             this.x_edtR18D3.Click += new System.EventHandler(this.x_edtA1_Click);
-            this.x_edtR18D3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x_edtA1_Enter);
+            this.x_edtR18D3.Enter += new System.EventHandler(this.x_edtA1_Enter);
             this.x_edtR18D3.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR18D3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             //

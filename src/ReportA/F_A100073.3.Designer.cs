@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using TaxCSYS.OtherSub;
-using TaxCSYS.Tool;
 
 namespace TaxCSYS.ReportA
 {
@@ -269,7 +267,7 @@ namespace TaxCSYS.ReportA
             x_edtR18D11.TextAlign = HorizontalAlignment.Right;
             x_edtR18D11.TextChanged += x_edtA1_TextChanged;
             x_edtR18D11.Click += x_edtA1_Click;
-            x_edtR18D11.KeyDown += x_edtA1_Enter;
+            x_edtR18D11.Enter += x_edtA1_Enter;
             x_edtR18D11.Leave += x_edtA1_Leave;
             x_edtR18D11.KeyPress += x_edtA1_KeyPress;
             x_edtR17D11.BackColor = SystemColors.Control;
@@ -344,7 +342,7 @@ namespace TaxCSYS.ReportA
             x_edtR18D12.TextAlign = HorizontalAlignment.Right;
             x_edtR18D12.TextChanged += x_edtA1_TextChanged;
             x_edtR18D12.Click += x_edtA1_Click;
-            x_edtR18D12.KeyDown += x_edtA1_Enter;
+            x_edtR18D12.Enter += x_edtA1_Enter;
             x_edtR18D12.Leave += x_edtA1_Leave;
             x_edtR18D12.KeyPress += x_edtA1_KeyPress;
             x_edtR15D10.BackColor = SystemColors.Control;
@@ -432,7 +430,7 @@ namespace TaxCSYS.ReportA
             x_edtR18D10.TextAlign = HorizontalAlignment.Right;
             x_edtR18D10.TextChanged += x_edtA1_TextChanged;
             x_edtR18D10.Click += x_edtA1_Click;
-            x_edtR18D10.KeyDown += x_edtA1_Enter;
+            x_edtR18D10.Enter += x_edtA1_Enter;
             x_edtR18D10.Leave += x_edtA1_Leave;
             x_edtR18D10.KeyPress += x_edtA1_KeyPress;
             x_edtR21D10.BackColor = SystemColors.Control;

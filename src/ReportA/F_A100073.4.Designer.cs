@@ -1,4 +1,3 @@
-using TaxDll;
 namespace TaxCSYS.ReportA
 {
     partial class F_A100073

@@ -33,7 +33,7 @@ namespace TaxCSYS.ReportA
 			this.x_edtR18D8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.x_edtR18D8.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
 			this.x_edtR18D8.Click += new System.EventHandler(this.x_edtA1_Click);
-			this.x_edtR18D8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x_edtA1_Enter);
+			this.x_edtR18D8.Enter += new System.EventHandler(this.x_edtA1_Enter);
 			this.x_edtR18D8.Leave += new System.EventHandler(this.x_edtA1_Leave);
 			this.x_edtR18D8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
 			// 
@@ -51,7 +51,7 @@ namespace TaxCSYS.ReportA
 			this.x_edtR18D4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.x_edtR18D4.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
 			this.x_edtR18D4.Click += new System.EventHandler(this.x_edtA1_Click);
-			this.x_edtR18D4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x_edtA1_Enter);
+			this.x_edtR18D4.Enter += new System.EventHandler(this.x_edtA1_Enter);
 			this.x_edtR18D4.Leave += new System.EventHandler(this.x_edtA1_Leave);
 			this.x_edtR18D4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
 			// 
@@ -140,7 +140,7 @@ namespace TaxCSYS.ReportA
 			this.x_edtR18D9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.x_edtR18D9.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
 			this.x_edtR18D9.Click += new System.EventHandler(this.x_edtA1_Click);
-			this.x_edtR18D9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x_edtA1_Enter);
+			this.x_edtR18D9.Enter += new System.EventHandler(this.x_edtA1_Enter);
 			this.x_edtR18D9.Leave += new System.EventHandler(this.x_edtA1_Leave);
 			this.x_edtR18D9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
 			// 
@@ -193,7 +193,7 @@ namespace TaxCSYS.ReportA
 			this.x_edtR18D5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.x_edtR18D5.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
 			this.x_edtR18D5.Click += new System.EventHandler(this.x_edtA1_Click);
-			this.x_edtR18D5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x_edtA1_Enter);
+			this.x_edtR18D5.Enter += new System.EventHandler(this.x_edtA1_Enter);
 			this.x_edtR18D5.Leave += new System.EventHandler(this.x_edtA1_Leave);
 			this.x_edtR18D5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
 			// 

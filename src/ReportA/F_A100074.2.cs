@@ -1,15 +1,9 @@
-using AutoUpdaterDotNET;
 
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using TaxCSYS;
-using AccountingManager.TaxCSYS;
-using AccountingManager.Winform.TaxCSYS;
-using WindowsApplication15.Properties;
-using TaxUtilities;
-using TaxCSYS.Controls;
 
 namespace TaxCSYS.ReportA
 {
@@ -709,6 +703,11 @@ namespace TaxCSYS.ReportA
             this.x_edtR16D13.Tag = "money";
             this.x_edtR16D13.Text = "0.00";
             this.x_edtR16D13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.x_edtR16D13.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
+            this.x_edtR16D13.Click += new System.EventHandler(this.x_edtA1_Click);
+            this.x_edtR16D13.Leave += new System.EventHandler(this.x_edtA1_Leave);
+            this.x_edtR16D13.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
+            this.x_edtR16D13.Enter += new System.EventHandler(this.x_edtA1_Enter);
             //
             //x_edtR16D14
             //

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using VBConversions;
 using System.Data.OleDb;
 
 namespace TaxCSYS.ReportA

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using WindowsApplication15;
-using Aspose.Cells;
 
 
 

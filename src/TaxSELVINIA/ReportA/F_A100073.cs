@@ -1,11 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WindowsApplication15;
-using AutoUpdater;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms.VisualStyles;
-namespace TaxSELVINIA.ReportA
+namespace TaxCSYS.ReportA
 {
     public partial class F_A100073 : System.Windows.Forms.Form
     {
@@ -1020,7 +1018,7 @@ namespace TaxSELVINIA.ReportA
             this.x_edtR18D6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.x_edtR18D6.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
             this.x_edtR18D6.Click += new System.EventHandler(this.x_edtA1_Click);
-            this.x_edtR18D6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x_edtA1_Enter);
+            this.x_edtR18D6.Enter += new System.EventHandler(this.x_edtA1_Enter);
             this.x_edtR18D6.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR18D6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 

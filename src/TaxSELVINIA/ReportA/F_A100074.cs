@@ -1,10 +1,9 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using TaxUtil;
 using System.Data.SqlClient;
 
-namespace TaxSELVINIA.ReportA
+namespace TaxCSYS.ReportA
 {
 	public partial class F_A100074 : System.Windows.Forms.Form
 	{
@@ -341,6 +340,11 @@ namespace TaxSELVINIA.ReportA
             this.x_edtR33D6.Tag = "money";
             this.x_edtR33D6.Text = "0.00";
             this.x_edtR33D6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.x_edtR33D6.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
+            this.x_edtR33D6.Click += new System.EventHandler(this.x_edtA1_Click);
+            this.x_edtR33D6.Leave += new System.EventHandler(this.x_edtA1_Leave);
+            this.x_edtR33D6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
+            this.x_edtR33D6.Enter += new System.EventHandler(this.x_edtA1_Enter);
 
             this.x_edtR34D8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR34D8.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -735,6 +739,11 @@ namespace TaxSELVINIA.ReportA
             this.x_edtR28D9.Tag = "money";
             this.x_edtR28D9.Text = "0.00";
             this.x_edtR28D9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.x_edtR28D9.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
+            this.x_edtR28D9.Click += new System.EventHandler(this.x_edtA1_Click);
+            this.x_edtR28D9.Leave += new System.EventHandler(this.x_edtA1_Leave);
+            this.x_edtR28D9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
+            this.x_edtR28D9.Enter += new System.EventHandler(this.x_edtA1_Enter);
 
             this.x_edtR34D5.BackColor = System.Drawing.Color.White;
             this.x_edtR34D5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
