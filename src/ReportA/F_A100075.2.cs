@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms; 
-using WindowsApplication15;
 
 namespace TaxCSYS.ReportA
 { 

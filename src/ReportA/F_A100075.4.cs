@@ -1,15 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using FileOper;
-using Microsoft.Office.Interop.Word;
-using Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 using System.Security.Permissions;
-using Common;
-using TaxUtil;
-using System.Deployment.Application;
-using AutoUpdater;
 
 
 namespace TaxCSYS.ReportA

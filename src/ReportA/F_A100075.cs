@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using System.Web;
 
 using TaxCSYS;
-using AutoUpdaterDotNET;
-using Aspose.Cells;
 
 namespace TaxCSYS.ReportA
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using WindowsApplication15;
 
 namespace TaxCSYS.ReportA
 {

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using WsTS;
-using TaxCSCheck;
-using AutoUpdater;
 
 namespace TaxCSYS.ReportA 
 {

@@ -16,14 +16,6 @@ namespace TaxCSYS.ReportA
     {
         #region 全局变量
         /// <summary>
-        /// 在appconfig中标识，原来是103，一般企业保险业是113，标识为103仅为了滚存的历史数据能够在新的保险业取到
-        /// </summary>
-        private string X_SBBZL = CSGlobal.CSGlobal_Str.GetSBBZLInAppconfigFile("103");
-        /// <summary>
-        /// 纳税申报处理类
-        /// </summary>
-        private TaxCSYS.Cls_BP_ReportAll cls_BP_ReportAll = new TaxCSYS.Cls_BP_ReportAll();
-        /// <summary>
         /// 注销状态
         /// </summary>
         private string strBZZTMX;

@@ -1,13 +1,8 @@
-using AutoUpdater;
-using FirstExcel;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using TaxSELVINIA;
-using TaxSELVINIA.Properties;
-using Wheel.Extend;
-namespace TaxSELVINIA.ReportA
+namespace TaxCSYS.ReportA
 {
 	public partial class F_A100075 : Form
 	{
