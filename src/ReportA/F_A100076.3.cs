@@ -562,6 +562,11 @@ namespace TaxCSYS.ReportA
             this.x_edtR31D12.Tag = "money";
             this.x_edtR31D12.Text = "0.00";
             this.x_edtR31D12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.x_edtR31D12.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
+            this.x_edtR31D12.Click += new System.EventHandler(this.x_edtA1_Click);
+            this.x_edtR31D12.Leave += new System.EventHandler(this.x_edtA1_Leave);
+            this.x_edtR31D12.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
+            this.x_edtR31D12.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
             // x_edtR32D13
             // 

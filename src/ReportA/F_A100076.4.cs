@@ -589,6 +589,11 @@ namespace TaxCSYS.ReportA
             this.x_edtR16D13.Tag = "money";
             this.x_edtR16D13.Text = "0.00";
             this.x_edtR16D13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.x_edtR16D13.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
+            this.x_edtR16D13.Click += new System.EventHandler(this.x_edtA1_Click);
+            this.x_edtR16D13.Leave += new System.EventHandler(this.x_edtA1_Leave);
+            this.x_edtR16D13.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
+            this.x_edtR16D13.Enter += new System.EventHandler(this.x_edtA1_Enter);
             this.x_edtR16D14.BackColor = System.Drawing.Color.White;
             this.x_edtR16D14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR16D14.Font = new System.Drawing.Font("宋体", 14.25F);

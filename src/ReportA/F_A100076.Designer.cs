@@ -316,6 +316,11 @@ namespace TaxCSYS.ReportA
             this.x_edtR33D6.Tag = "money";
             this.x_edtR33D6.Text = "0.00";
             this.x_edtR33D6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.x_edtR33D6.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
+            this.x_edtR33D6.Click += new System.EventHandler(this.x_edtA1_Click);
+            this.x_edtR33D6.Leave += new System.EventHandler(this.x_edtA1_Leave);
+            this.x_edtR33D6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
+            this.x_edtR33D6.Enter += new System.EventHandler(this.x_edtA1_Enter);
             this.x_edtR34D8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR34D8.Font = new System.Drawing.Font("宋体", 14.25F);
             this.x_edtR34D8.Location = new System.Drawing.Point(904, 1026);
@@ -685,6 +690,11 @@ namespace TaxCSYS.ReportA
             this.x_edtR28D9.Tag = "money";
             this.x_edtR28D9.Text = "0.00";
             this.x_edtR28D9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.x_edtR28D9.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
+            this.x_edtR28D9.Click += new System.EventHandler(this.x_edtA1_Click);
+            this.x_edtR28D9.Leave += new System.EventHandler(this.x_edtA1_Leave);
+            this.x_edtR28D9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
+            this.x_edtR28D9.Enter += new System.EventHandler(this.x_edtA1_Enter);
             this.x_edtR34D5.BackColor = System.Drawing.Color.White;
             this.x_edtR34D5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR34D5.Font = new System.Drawing.Font("宋体", 14.25F);

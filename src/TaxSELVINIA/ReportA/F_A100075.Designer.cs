@@ -582,6 +582,11 @@ namespace TaxCSYS.ReportA
 			this.x_edtR16D13.Tag = "money";
 			this.x_edtR16D13.Text = "0.00";
 			this.x_edtR16D13.TextAlign = HorizontalAlignment.Right;
+			this.x_edtR16D13.TextChanged += this.x_edtA1_TextChanged;
+			this.x_edtR16D13.Click += this.x_edtA1_Click;
+			this.x_edtR16D13.Leave += this.x_edtA1_Leave;
+			this.x_edtR16D13.KeyPress += this.x_edtA1_KeyPress;
+			this.x_edtR16D13.Enter += this.x_edtA1_Enter;
 			this.x_edtR16D14.BackColor = Color.White;
 			this.x_edtR16D14.BorderStyle = BorderStyle.FixedSingle;
 			this.x_edtR16D14.Font = new Font("宋体", 14.25f);
