@@ -184,7 +184,7 @@ namespace TaxCSYS.ReportA
                     // not tied to the list box.
                     if (i == 26) { continue; }
 					// When column 9 is positive, the row's "S1" CheckedListBox must have a
-					// selected item. SelectedItems counts selection, not check marks.
+					// ticked item (what is saved and reloaded).
 					if (c1.Name == cName9)
 					{
 						foreach (Control c in PanelRight.Controls)
@@ -194,7 +194,7 @@ namespace TaxCSYS.ReportA
 								CheckedListBox clb = c as CheckedListBox;
 								if (clb.Name == sName)
 								{
-									if (double.Parse(c1.Text.ToString()) > 0 && clb.SelectedItems.Count == 0)
+									if (double.Parse(c1.Text.ToString()) > 0 && clb.CheckedItems.Count == 0)
 									{
 										c1.Focus();
 										MessageBox.Show(string.Format("第{0}行9列大于0时，第十列不能为空", i.ToString()));

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TaxCSYS;
-using TaxCSYS.reader;
-using Aspose.Cells;
 
 namespace TaxCSYS.ReportA
 {

@@ -6,9 +6,6 @@ using Microsoft.Win32;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Resources;
-using WindowsApplication15;
-using AutoUpdater;
-using Aspose.Cells; 
 
 namespace TaxCSYS.ReportA
 {

@@ -1,12 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using TaxCSYS.Utility;
-using TaxCSYS.SBZL.Service; 
-using TaxCSYS.SBZL;
-using TaxCSYS.Repository;
-using Aspose.Cells;
-using AutoUpdater;
 
 namespace TaxCSYS.ReportA
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using ReportView;
 namespace TaxCSYS.ReportA
 {
 	/// <summary>

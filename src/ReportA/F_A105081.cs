@@ -109,7 +109,7 @@ namespace TaxCSYS.ReportA
                             if (double.Parse(c1.Text.ToString()) < 0)
                             {
                                 c1.Focus();
-                                MessageBox.Show(string.Format("第{0}行第{1}列的数据不能为负数", i.ToString(), j.ToString()));
+                                MessageBox.Show(string.Format("第{0}行第{1}列的数据不能为负数", (i < 15 ? i : i + 1).ToString(), j.ToString()));
                                 return false;
                             }
                         }
@@ -117,63 +117,62 @@ namespace TaxCSYS.ReportA
                 }
             }
             // Threshold checks on rows 5 and 6. A value of zero passes because it counts as left
-            // blank. Any other value must clear the limit, so 1000000 itself is rejected by the <=
-            // test.
-            if (double.Parse(x_edtR05D5.Text.ToString()) <= 1000000 && double.Parse(x_edtR05D5.Text.ToString()) != 0)
+            // blank. Any other value must be at least 1000000, as the messages say.
+            if (double.Parse(x_edtR05D5.Text.ToString()) < 1000000 && double.Parse(x_edtR05D5.Text.ToString()) != 0)
             {
                 x_edtR05D5.Focus();
                 MessageBox.Show("第5行第5列的数据应大于等于100万或不填写");
                 return false;
             }
-            if (double.Parse(x_edtR05D9.Text.ToString()) <= 1000000 && double.Parse(x_edtR05D9.Text.ToString()) != 0)
+            if (double.Parse(x_edtR05D9.Text.ToString()) < 1000000 && double.Parse(x_edtR05D9.Text.ToString()) != 0)
             {
                 x_edtR05D9.Focus();
                 MessageBox.Show("第5行第9列的数据应大于等于100万或不填写");
                 return false;
             }
-            if (double.Parse(x_edtR05D3.Text.ToString()) <= 1000000 && double.Parse(x_edtR05D3.Text.ToString()) != 0)
+            if (double.Parse(x_edtR05D3.Text.ToString()) < 1000000 && double.Parse(x_edtR05D3.Text.ToString()) != 0)
             {
                 x_edtR05D3.Focus();
                 MessageBox.Show("第5行第3列的数据应大于等于100万或不填写");
                 return false;
             }
-            if (double.Parse(x_edtR05D7.Text.ToString()) <= 1000000 && double.Parse(x_edtR05D7.Text.ToString()) != 0)
+            if (double.Parse(x_edtR05D7.Text.ToString()) < 1000000 && double.Parse(x_edtR05D7.Text.ToString()) != 0)
             {
                 x_edtR05D7.Focus();
                 MessageBox.Show("第5行第7列的数据应大于等于100万或不填写");
                 return false;
             }
-            if (double.Parse(x_edtR06D5.Text.ToString()) <= 1000000 && double.Parse(x_edtR06D5.Text.ToString()) != 0)
+            if (double.Parse(x_edtR06D5.Text.ToString()) < 1000000 && double.Parse(x_edtR06D5.Text.ToString()) != 0)
             {
                 x_edtR06D5.Focus();
                 MessageBox.Show("第6行第5列的数据应大于等于100万或不填写");
                 return false;
             }
-            if (double.Parse(x_edtR06D3.Text.ToString()) <= 1000000 && double.Parse(x_edtR06D3.Text.ToString()) != 0)
+            if (double.Parse(x_edtR06D3.Text.ToString()) < 1000000 && double.Parse(x_edtR06D3.Text.ToString()) != 0)
             {
                 x_edtR06D3.Focus();
                 MessageBox.Show("第6行第3列的数据应大于等于100万或不填写");
                 return false;
             }
-            if (double.Parse(x_edtR06D7.Text.ToString()) <= 1000000 && double.Parse(x_edtR06D7.Text.ToString()) != 0)
+            if (double.Parse(x_edtR06D7.Text.ToString()) < 1000000 && double.Parse(x_edtR06D7.Text.ToString()) != 0)
             {
                 x_edtR06D7.Focus();
                 MessageBox.Show("第6行第7列的数据应大于等于100万或不填写");
                 return false;
             }
-            if (double.Parse(x_edtR06D9.Text.ToString()) <= 1000000 && double.Parse(x_edtR06D9.Text.ToString()) != 0)
+            if (double.Parse(x_edtR06D9.Text.ToString()) < 1000000 && double.Parse(x_edtR06D9.Text.ToString()) != 0)
             {
                 x_edtR06D9.Focus();
                 MessageBox.Show("第6行第9列的数据应大于等于100万或不填写");
                 return false;
             }
-            if (double.Parse(x_edtR06D11.Text.ToString()) <= 1000000 && double.Parse(x_edtR06D11.Text.ToString()) != 0)
+            if (double.Parse(x_edtR06D11.Text.ToString()) < 1000000 && double.Parse(x_edtR06D11.Text.ToString()) != 0)
             {
                 x_edtR06D11.Focus();
                 MessageBox.Show("第6行第11列的数据应大于等于100万或不填写");
                 return false;
             }
-            if (double.Parse(x_edtR05D11.Text.ToString()) <= 1000000 && double.Parse(x_edtR05D11.Text.ToString()) != 0)
+            if (double.Parse(x_edtR05D11.Text.ToString()) < 1000000 && double.Parse(x_edtR05D11.Text.ToString()) != 0)
             {
                 x_edtR05D11.Focus();
                 MessageBox.Show("第5行第11列的数据应大于等于100万或不填写");

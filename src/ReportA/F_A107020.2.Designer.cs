@@ -1,5 +1,4 @@
 using System;
-using WindowsApplication15;
 using System.Windows.Forms;
 using System.Drawing;
 

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using TaxCSYS;
-using TaxCSYS.Help;
 using TaxCSYS.ReportA;
-using TaxCSYS.app;
 
 namespace TaxCSYS.ReportA
 {

@@ -4,9 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Web;
-using Aspose.Cells;
 using System.Drawing.Imaging;
-using TaxCSYS.ReportData;
 using System.Xml.Serialization;
 
 namespace TaxCSYS.ReportA

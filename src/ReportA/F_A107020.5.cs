@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Aspose.Cells;
-using TaxCSYS.Model;
-using TaxCSYS.report;
-using TaxCSYS.Rpt.Widgets;
 
 namespace TaxCSYS.ReportA
 {
