@@ -207,7 +207,7 @@ namespace TaxCSYS.ReportA
                 if (double.Parse(x_edtR07D35.Text.ToString()) > (double.Parse(x_edtR06D33.Text.ToString()) - 5000000) * 0.5)
                 {
                     x_edtR07D35.Focus();
-                    System.Windows.Forms.MessageBox.Show("第35行7列只能为0");
+                    System.Windows.Forms.MessageBox.Show("第35行7列不能大于(33行6列-500万)*0.5");
                     return false;
                 }
             }
