@@ -14,6 +14,138 @@ namespace TaxCSYS.ReportA
         }
         private System.ComponentModel.IContainer components;
 
+        private void InitializeComponent()
+        {
+            // The designer part of this form was lost: the plainest layout of the controls its code uses. The row captions are not known, so rows show their numbers.
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.rtbExplain = new System.Windows.Forms.RichTextBox();
+            this.PanelMain = new System.Windows.Forms.Panel();
+            this.PanelCenter = new System.Windows.Forms.Panel();
+            this.panel3.SuspendLayout();
+            this.PanelMain.SuspendLayout();
+            this.PanelCenter.SuspendLayout();
+            this.SuspendLayout();
+            this.label1 = this.Caption("label1", "现金流量表(企业会计准则_银行)", 20, 29, 21.75F);
+            this.label2 = this.Caption("label2", "税款所属期间：", 20, 68, 12F);
+            this.X_datSBQQ = this.Caption("X_datSBQQ", "", 136, 68, 12F);
+            this.label4 = this.Caption("label4", "至", 232, 68, 12F);
+            this.X_datSBQZ = this.Caption("X_datSBQZ", "", 260, 68, 12F);
+            this.label6 = this.Caption("label6", "纳税人识别号：", 20, 95, 12F);
+            this.label8 = this.Caption("label8", "填报时间：", 360, 95, 12F);
+            this.label10 = this.Caption("label10", "纳税人名称：", 20, 123, 12F);
+            this.lblName = this.Caption("lblName", "", 136, 123, 12F);
+            this.label12 = this.Caption("label12", "金额单位：元（列至角分）", 360, 123, 12F);
+            this.x_edtNSRSBH = this.Header("x_edtNSRSBH", 136, 95);
+            this.x_edtCZRQ = this.Header("x_edtCZRQ", 448, 95);
+            this.btnPrint = this.Button("btnPrint", "打  印", 280, this.btnPrint_Click);
+            this.btnSave = this.Button("btnSave", "保  存", 360, this.btnSave_Click);
+            this.btnClose = this.Button("btnClose", "退  出", 440, this.btnClose_Click);
+            this.PanelCenter.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.label2, this.X_datSBQQ, this.label4, this.X_datSBQZ,
+                this.label6, this.label8, this.label10, this.lblName, this.label12, this.x_edtNSRSBH, this.x_edtCZRQ, this.btnPrint, this.btnSave, this.btnClose });
+            // the sheet: row number, then the money cells x_edt<column><row>
+            this.PanelCenter.Controls.Add(this.Cell("", "行号", 21, 142, 40));
+            this.PanelCenter.Controls.Add(this.Cell("", "本  年", 60, 142, 230));
+            this.PanelCenter.Controls.Add(this.Cell("", "上  年", 289, 142, 230));
+            string[] cols = new string[] { "D", "E" };
+            for (int r = 1; r <= 39; r++)
+            {
+                this.PanelCenter.Controls.Add(this.Cell("", r.ToString(), 21, 142 + r * 28, 40));
+                for (int c = 0; c < cols.Length; c++)
+                {
+                    System.Windows.Forms.TextBox t = this.Cell("x_edt" + cols[c] + r, "0.00", 60 + c * 229, 142 + r * 28, 230);
+                    t.BackColor = System.Drawing.Color.White;
+                    t.ReadOnly = false;
+                    t.TabIndex = c * 100 + r;
+                    t.Tag = "money";
+                    t.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    t.TextChanged += new System.EventHandler(this.x_edtD1_TextChanged);
+                    t.Click += new System.EventHandler(this.x_edtD1_Click);
+                    t.Leave += new System.EventHandler(this.x_edtD1_Leave);
+                    t.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtD1_KeyPress);
+                    t.Enter += new System.EventHandler(this.x_edtD1_Enter);
+                    this.GetType().GetField(t.Name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(this, t);
+                    this.PanelCenter.Controls.Add(t);
+                }
+            }
+            this.PanelCenter.Location = new System.Drawing.Point(12, 3);
+            this.PanelCenter.Name = "PanelCenter";
+            this.PanelCenter.Size = new System.Drawing.Size(540, 1294);
+            this.PanelMain.AutoScroll = true;
+            this.PanelMain.Controls.Add(this.PanelCenter);
+            this.PanelMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PanelMain.Name = "PanelMain";
+            this.PanelMain.Resize += new System.EventHandler(this.PanelMain_Resize);
+            this.rtbExplain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rtbExplain.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.rtbExplain.Name = "rtbExplain";
+            this.panel3.Controls.Add(this.rtbExplain);
+            this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel3.Name = "panel3";
+            this.panel3.Size = new System.Drawing.Size(1134, 60);
+            this.ClientSize = new System.Drawing.Size(1134, 539);
+            this.Controls.Add(this.PanelMain);
+            this.Controls.Add(this.panel3);
+            this.MinimizeBox = false;
+            this.Name = "F_A100064";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "现金流量表(企业会计准则_银行)";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.panel3.ResumeLayout(false);
+            this.PanelCenter.ResumeLayout(false);
+            this.PanelMain.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+
+        private System.Windows.Forms.Label Caption(string name, string text, int x, int y, float size)
+        {
+            System.Windows.Forms.Label l = new System.Windows.Forms.Label();
+            l.AutoSize = true;
+            l.Font = new System.Drawing.Font("宋体", size, size > 20F ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            l.Location = new System.Drawing.Point(x, y);
+            l.Name = name;
+            l.Text = text;
+            return l;
+        }
+
+        private System.Windows.Forms.TextBox Header(string name, int x, int y)
+        {
+            System.Windows.Forms.TextBox t = new System.Windows.Forms.TextBox();
+            t.BackColor = System.Drawing.SystemColors.Control;
+            t.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            t.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            t.Location = new System.Drawing.Point(x, y);
+            t.Name = name;
+            t.Size = new System.Drawing.Size(200, 19);
+            return t;
+        }
+
+        private System.Windows.Forms.TextBox Cell(string name, string text, int x, int y, int width)
+        {
+            System.Windows.Forms.TextBox t = new System.Windows.Forms.TextBox();
+            t.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            t.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            t.Location = new System.Drawing.Point(x, y);
+            t.Name = name;
+            t.ReadOnly = true;
+            t.Size = new System.Drawing.Size(width, 29);
+            t.Text = text;
+            t.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            return t;
+        }
+
+        private System.Windows.Forms.Button Button(string name, string text, int x, System.EventHandler click)
+        {
+            System.Windows.Forms.Button b = new System.Windows.Forms.Button();
+            b.Location = new System.Drawing.Point(x, 3);
+            b.Name = name;
+            b.Size = new System.Drawing.Size(75, 23);
+            b.Text = text;
+            b.UseVisualStyleBackColor = true;
+            b.Click += click;
+            return b;
+        }
+
         private Panel panel3;
 
         private RichTextBox rtbExplain;

@@ -5,7 +5,6 @@ namespace TaxCSYS.ReportA {
     using TaxCSYS.ReportP;
 
     public partial class F_A100064 : Form {
-        private System.ComponentModel.IContainer components = null;
         private string sTableName = "NSPG_B_B100064";
         private bool bChange = false;
 

@@ -7,10 +7,6 @@ namespace TaxCSYS.ReportA
 {
     public partial class F_A100066 : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         string sTableName = "NSPG_B_B100066";
         bool bChange = false;

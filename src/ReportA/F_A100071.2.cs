@@ -10,6 +10,10 @@ namespace TaxCSYS.ReportA
         public F_A100071()
         {
             InitializeComponent();
+            InitPage();
+            BindOther();
+            Public.InitFormRight(this);
+            Public.InitForm(this);
         }
 
         /// <summary>

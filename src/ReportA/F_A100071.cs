@@ -1,5 +1,6 @@
 namespace TaxCSYS.ReportA
 {
+    using System;
     using System.Windows.Forms;
     using TaxCSYS;
 
@@ -255,6 +256,97 @@ namespace TaxCSYS.ReportA
         private TextBox textBox70;
         private TextBox textBox73;
         private TextBox textBox74;
+
+        private System.ComponentModel.IContainer components = null;
+        private string sTableName = "NSPG_B_B100071";
+        private bool bChange = false;
+
+        private void InitPage()
+        {
+            string nsrlsh = (SessionName.Nsrlsh ?? "").Replace("'", "''");
+            Public.SetControlValue("NSRLSH", "select * from " + this.sTableName + " where NSRLSH='" + nsrlsh + "' and PID=" + SessionName.PID, this);
+        }
+
+        private void BindOther()
+        {
+            this.lblName.Text = SessionName.Nsrmc;
+            this.x_edtCZRQ.Text = DateTime.Now.ToString("yyyy-MM-dd");
+            this.x_edtNSRSBH.Text = SessionName.Nsrsbh;
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            if ((SessionName.PrintRadom.Trim() == "") && this.bChange && (MessageBox.Show("数据已修改，是否保存？", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes))
+            {
+                this.btnSave_Click(null, null);
+            }
+            else
+            {
+                this.Close();
+            }
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            ReportP.F_Print print = new ReportP.F_Print();
+            print.sTableName = this.sTableName;
+            print.ShowDialog();
+            print.Dispose();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (this.CheckData())
+            {
+                try
+                {
+                    Public.SavePageControlValue(this, "NSRLSH", "Edit", this.sTableName);
+                    Public.SetTableStatus(this.sTableName, "1");
+                    MessageBox.Show("保存成功！");
+                    this.bChange = false;
+                }
+                catch (Exception exception)
+                {
+                    MessageBox.Show(exception.Message);
+                }
+            }
+        }
+
+        private bool CheckData()
+        {
+            return true;
+        }
+
+        private void PanelMain_Resize(object sender, EventArgs e)
+        {
+            this.PanelCenter.Left = ((this.PanelMain.Width - this.PanelCenter.Width) / 2);
+        }
+
+        private void x_edtD1_Click(object sender, EventArgs e)
+        {
+            Public.ShowExplain(sender, e, this.rtbExplain, this.sTableName);
+        }
+
+        private void x_edtD1_Enter(object sender, EventArgs e)
+        {
+            Public.ControlEnter(sender, e);
+        }
+
+        private void x_edtD1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            Public.DigitalConvert(sender, e);
+            this.bChange = Public.CheckChange(sender, e, this.bChange);
+        }
+
+        private void x_edtD1_Leave(object sender, EventArgs e)
+        {
+            Public.FormatDigital(sender, e);
+        }
+
+        private void x_edtD1_TextChanged(object sender, EventArgs e)
+        {
+            // as in the sibling sheets (F_A100064): no totals are computed here
+        }
 
         /// <summary>
         /// Runs on both Dispose() and finalization. Releasing owned components only when disposing
