@@ -34,27 +34,27 @@ namespace TaxCSYS.ReportA
             this.label4 = this.Caption("label4", "至", 232, 68, 12F);
             this.X_datSBQZ = this.Caption("X_datSBQZ", "", 260, 68, 12F);
             this.label6 = this.Caption("label6", "纳税人识别号：", 20, 95, 12F);
-            this.label8 = this.Caption("label8", "填报时间：", 360, 95, 12F);
-            this.label10 = this.Caption("label10", "纳税人名称：", 20, 123, 12F);
-            this.lblName = this.Caption("lblName", "", 136, 123, 12F);
-            this.label12 = this.Caption("label12", "金额单位：元（列至角分）", 360, 123, 12F);
+            this.label8 = this.Caption("label8", "填报时间：", 340, 95, 12F);
+            this.label10 = this.Caption("label10", "纳税人名称：", 20, 120, 12F);
+            this.lblName = this.Caption("lblName", "", 136, 120, 12F);
+            this.label12 = this.Caption("label12", "金额单位：元（列至角分）", 340, 120, 12F);
             this.x_edtNSRSBH = this.Header("x_edtNSRSBH", 136, 95);
-            this.x_edtCZRQ = this.Header("x_edtCZRQ", 448, 95);
-            this.btnPrint = this.Button("btnPrint", "打  印", 50, this.btnPrint_Click);
-            this.btnSave = this.Button("btnSave", "保  存", 130, this.btnSave_Click);
-            this.btnClose = this.Button("btnClose", "退  出", 210, this.btnClose_Click);
+            this.x_edtCZRQ = this.Header("x_edtCZRQ", 428, 95);
+            this.btnPrint = this.Button("btnPrint", "打  印", 320, this.btnPrint_Click);
+            this.btnSave = this.Button("btnSave", "保  存", 400, this.btnSave_Click);
+            this.btnClose = this.Button("btnClose", "退  出", 480, this.btnClose_Click);
             this.PanelCenter.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.label2, this.X_datSBQQ, this.label4, this.X_datSBQZ,
                 this.label6, this.label8, this.label10, this.lblName, this.label12, this.x_edtNSRSBH, this.x_edtCZRQ, this.btnPrint, this.btnSave, this.btnClose });
             // the sheet: row number, then the money cells x_edt<column><row>
-            this.PanelCenter.Controls.Add(this.Cell("", "行号", 21, 142, 40));
-            this.PanelCenter.Controls.Add(this.Cell("", "金  额", 60, 142, 230));
+            this.PanelCenter.Controls.Add(this.Cell("", "行号", 21, 146, 40));
+            this.PanelCenter.Controls.Add(this.Cell("", "金  额", 60, 146, 230));
             string[] cols = new string[] { "D" };
             for (int r = 1; r <= 1; r++)
             {
-                this.PanelCenter.Controls.Add(this.Cell("", r.ToString(), 21, 142 + r * 28, 40));
+                this.PanelCenter.Controls.Add(this.Cell("", r.ToString(), 21, 146 + r * 28, 40));
                 for (int c = 0; c < cols.Length; c++)
                 {
-                    System.Windows.Forms.TextBox t = this.Cell("x_edt" + cols[c] + r, "0.00", 60 + c * 229, 142 + r * 28, 230);
+                    System.Windows.Forms.TextBox t = this.Cell("x_edt" + cols[c] + r, "0.00", 60 + c * 229, 146 + r * 28, 230);
                     t.BackColor = System.Drawing.Color.White;
                     t.ReadOnly = false;
                     t.TabIndex = c * 100 + r;
@@ -71,7 +71,7 @@ namespace TaxCSYS.ReportA
             }
             this.PanelCenter.Location = new System.Drawing.Point(12, 3);
             this.PanelCenter.Name = "PanelCenter";
-            this.PanelCenter.Size = new System.Drawing.Size(310, 230);
+            this.PanelCenter.Size = new System.Drawing.Size(580, 240);
             this.PanelMain.AutoScroll = true;
             this.PanelMain.Controls.Add(this.PanelCenter);
             this.PanelMain.Dock = System.Windows.Forms.DockStyle.Fill;
