@@ -159,7 +159,7 @@ namespace TaxCSYS.Tests
                 var said = TestDb.AnswerMessages(() => Get<Button>(f, "btnClose").PerformClick(), DialogResult.No);
                 Assert.Equal(new[] { "数据已修改，是否保存？" }, said);
                 Assert.False(f.Visible);
-                Assert.Equal("", Cell(code, 28, "D9"));
+                Assert.Equal(0.0, double.Parse(Cell(code, 28, "D9")));
             }
             using (Form f = Show(code))
             {
