@@ -327,6 +327,13 @@ namespace TaxCSYS
                         OleDbParameter pKey = new OleDbParameter("@W_KEYVALUE", OleDbType.VarChar);
                         pKey.Value = KeyFieldValue ?? "";
                         whereParams.Add(pKey);
+                        // A report table holds one row per period: only the session's period is updated.
+                        if (TableName.StartsWith("NSPG_"))
+                        {
+                            sSql = sSql + " and NIANDU=@W_NIANDU and PID=@W_PID";
+                            whereParams.Add(new OleDbParameter("@W_NIANDU", OleDbType.VarChar) { Value = "" + SessionName.Sbnd });
+                            whereParams.Add(new OleDbParameter("@W_PID", OleDbType.Integer) { Value = SessionName.PID });
+                        }
                     }
 
                 }

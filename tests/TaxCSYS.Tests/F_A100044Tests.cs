@@ -160,6 +160,19 @@ namespace TaxCSYS.Tests
             f.Dispose();
         }
 
+        [Fact]
+        public void Save_LeavesTheTaxpayersOtherPeriodsAlone()
+        {
+            Fresh();
+            Public.InitTableRow("NSPG_B_B100044", "T001", "91420100T001", SessionName.Sbqq, SessionName.Sbqz, SessionName.Sbnd, "2");
+            Form f = Open("A100044");
+            Find<TextBox>(f, "x_edtD2").Text = "100";
+            TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Assert.Equal(100.0, double.Parse(Cell("A100044", "D2")));
+            Assert.Equal("0", DataBaseCmd.GetFieldValue("select D2 from NSPG_B_B100044 where NSRLSH='T001' and PID=2", "D2"));
+            f.Dispose();
+        }
+
         [Theory]
         [InlineData("A100044")]
         [InlineData("A100045")]
