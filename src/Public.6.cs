@@ -204,7 +204,7 @@ namespace TaxCSYS
                     sXml = sXml + "<YSZKQMYE>" + ds.Tables[0].Rows[0]["YSZKQMYE"].ToString() + "</YSZKQMYE><ITEM>" + dr["ITEM"].ToString() + "</ITEM><XH>" + dr["XH"].ToString() + "</XH>";
 
                     int iIndex = 1;
-                    for (int j = iPage * 6; j < ds.Tables[0].Rows.Count; j++)
+                    for (int j = iPage * 6; j < ds.Tables[0].Rows.Count && j < iPage * 6 + 6; j++)
                     {
                         string item = ds.Tables[0].Rows[j][field].ToString();
                         sXml = sXml + "<D" + iIndex.ToString() + ">" + item + "</D" + iIndex.ToString() + ">";
