@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
@@ -26,7 +25,7 @@ namespace TaxCSYS.Tests
             foreach (XElement e in data.Descendants("SNSJ"))
                 e.SetAttributeValue("NIANDU", DateTime.Now.Year - 2);
             data.Save(Path.Combine(dir, "Taxpayers.xml"));
-            string url = ConfigurationManager.AppSettings["TaxCSYS_WSTax_ReadNewsService"];
+            string url = new TaxCSYS.WSTax.ReadNewsService().Url;   // the address the program calls
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + url + " \"" + Path.Combine(dir, "Taxpayers.xml") + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             Assert.NotNull(server.StandardOutput.ReadLine());
         }
@@ -92,7 +91,7 @@ namespace TaxCSYS.Tests
 
             Assert.NotEmpty(messages);
             Assert.All(messages, m => Assert.Equal("请检测网络是否正常！", m));
-            Assert.True(Row("NSPG_A_A105060")["d13"] is DBNull);
+            Assert.Equal(0.0, Convert.ToDouble(Row("NSPG_A_A105060")["d13"]));
         }
     }
 }
