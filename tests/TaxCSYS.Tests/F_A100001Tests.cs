@@ -123,7 +123,7 @@ namespace TaxCSYS.Tests
             Set(f, "x_edtD1", "1,000.00");
             Set(f, "x_edtD2", "2,000.00");
             Assert.Equal(new[] { "第1行不能小于2、3行之和" }, Save(f));
-            Assert.Equal("", Ui.Cell("select D1" + Where, "D1"));
+            Assert.Equal(0, double.Parse(Ui.Cell("select D1" + Where, "D1")));
             f.Close();
         }
 
