@@ -117,13 +117,18 @@ namespace TaxCSYS.Tests
             Choose(f);
             Ui.Find<TextBox>(f, "x_edtGA1").Text = "乙公司";
             Ui.Find<TextBox>(f, "x_edtD203").Text = "无";
+            Ui.Find<ComboBox>(f, "x_cbxGA2").SelectedItem = "201-居民身份证";
+            Ui.Find<TextBox>(f, "x_edtGA3").Text = "42010119800101123X";
             var seen = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
             Assert.Contains("保存成功！", seen);
             Assert.Equal("乙公司", Ui.Cell("select GA1" + Where, "GA1"));
             Assert.Equal("无", Ui.Cell("select D203" + Where, "D203"));
             Assert.Equal("N:否", Ui.Cell("select D106" + Where, "D106"));
             Assert.Equal("11:年限平均法", Ui.Cell("select D206" + Where, "D206"));
+            Assert.Equal("42010119800101123X", Ui.Cell("select GA3" + Where, "GA3"));
             Assert.Equal("1", Ui.Cell("select ISFILL from SYS_TABLE where TABLENAME='NSPG_A_A000000'", "ISFILL"));
+            // TableFormula copies the registration in: 105 资产总额 in 万元
+            Assert.Equal(500, double.Parse(Ui.Cell("select D105" + Where, "D105")));
             f.Close();
         }
 
@@ -150,19 +155,6 @@ namespace TaxCSYS.Tests
                 Assert.Equal("", Ui.Cell("select D203" + Where, "D203"));
                 f.Close();
             }
-        }
-
-        [Fact]
-        public void A_valid_resident_ID_number_passes()
-        {
-            var f = Open();
-            Choose(f);
-            Ui.Find<ComboBox>(f, "x_cbxGA2").SelectedItem = "201-居民身份证";
-            Ui.Find<TextBox>(f, "x_edtGA3").Text = "42010119800101123X";
-            var seen = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
-            Assert.Contains("保存成功！", seen);
-            Assert.Equal("42010119800101123X", Ui.Cell("select GA3" + Where, "GA3"));
-            f.Close();
         }
 
         [Fact]
