@@ -4253,7 +4253,7 @@ this.ResumeLayout(false);
 			// Single quotes are doubled so that an apostrophe in the number cannot end the SQL
 			// string literal early.
 			string nsrlsh = SessionName.Nsrlsh == null ? null : SessionName.Nsrlsh.Replace("'", "''");
-			Public.SetControlValue("NSRLSH","select * from "+ sTableName+" where NSRLSH='"+nsrlsh+"'",this);
+			Public.SetControlValue("NSRLSH","select * from "+ sTableName+" where NSRLSH='"+nsrlsh+"' and PID="+SessionName.PID,this);
 		}
 
 		private void BindOther()

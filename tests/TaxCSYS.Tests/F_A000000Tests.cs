@@ -97,6 +97,18 @@ namespace TaxCSYS.Tests
         }
 
         [Fact]
+        public void Open_shows_the_row_of_the_session_period()
+        {
+            TestDb.Fresh();
+            DataBaseCmd.ExecSQL("insert into NSPG_A_A000000(NSRLSH,NIANDU,PID,D202) values('T001','2000',9,'旧年')");
+            TestDb.SeedTaxpayer();
+            var f = new F_A000000();
+            f.Show();
+            Assert.Equal("", Ui.Find<TextBox>(f, "x_edtD202").Text);
+            f.Close();
+        }
+
+        [Fact]
         public void Edit_rejects_a_negative_share_and_filters_keys()
         {
             var f = Open();
