@@ -56,9 +56,12 @@ namespace TaxCSYS.ReportA
             this.X_datR01SBQQ = Caption("2013-01-01", 680, 60, 12F);
             this.label4 = Caption("至", 780, 60, 12F);
             this.X_datR01SBQZ = Caption("2013-12-31", 810, 60, 12F);
+            this.X_datR01SBQQ.Name = "X_datR01SBQQ";
+            this.X_datR01SBQZ.Name = "X_datR01SBQZ";
             this.label6 = Caption("纳税人识别号：", 20, 90, 12F);
             this.label10 = Caption("纳税人名称：", 20, 115, 12F);
             this.lblName = Caption("", 140, 115, 12F);
+            this.lblName.Name = "lblName";
             this.label3 = Caption("填报时间：", 1200, 90, 12F);
             this.label12 = Caption("金额单位：元（列至角分）", 1200, 115, 12F);
             this.label13 = Caption("行业中类代码：", 20, 145, 12F);

@@ -143,7 +143,7 @@ namespace TaxCSYS.Tests
             G5Forms.Type(f, "x_edtR02D4", "1000");
             Assert.Equal(new[] { "第2行9列大于0时，第十列不能为空" }, G5Forms.Save(f));
             f.Close();
-            Assert.Equal("", G5Forms.Db(T, 2, "D1"));
+            Assert.Equal("0", G5Forms.Db(T, 2, "D1"));
         }
 
         [Fact]

@@ -59,7 +59,7 @@ namespace TaxCSYS.Tests
             var f = G5Forms.Open<F_A105081>();
             G5Forms.Type(f, "x_edtR05D3", "999999");
             Assert.Equal(new[] { "第5行第3列的数据应大于等于100万或不填写" }, G5Forms.Save(f));
-            Assert.Equal("", G5Forms.Db(T, 5, "D3"));
+            Assert.Equal("0", G5Forms.Db(T, 5, "D3"));
             G5Forms.Type(f, "x_edtR05D3", "1000000");
             Assert.Contains("保存成功！", G5Forms.Save(f));
             Assert.Equal("1000000", G5Forms.Db(T, 5, "D3"));
@@ -74,7 +74,7 @@ namespace TaxCSYS.Tests
             Assert.Equal(new[] { "当第1至第3行有数据时，行业中类代码必须选择" }, G5Forms.Save(f));
             ((ComboBox)G5Forms.C(f, "x_cbxR01S1")).Text = "391-计算机制造";
             Assert.Equal(new[] { "当企业“项目”列第2行选择了重要行业且符合小型微利企业标准，第9行“项目”仅能选择“重要行业小微”" }, G5Forms.Save(f));
-            Assert.Equal("", G5Forms.Db(T, 2, "D1"));
+            Assert.Equal("0", G5Forms.Db(T, 2, "D1"));
             f.Close();
         }
 

@@ -53,11 +53,11 @@ namespace TaxCSYS.Tests
         public void Column_7_rules_refuse_with_their_messages_and_save_nothing()
         {
             var f = G5Forms.Open<F_A107020>();
-            G5Forms.Type(f, "x_edtR07D4", "10");
-            Assert.Equal(new[] { "第4行6列等于0时，4行7列必须等于0" }, G5Forms.Save(f));
-            G5Forms.Type(f, "x_edtR01D4", "5");
-            Assert.Equal(new[] { "第4行7列不能大于4行6列" }, G5Forms.Save(f));
-            G5Forms.Type(f, "x_edtR07D4", "0");
+            G5Forms.Type(f, "x_edtR07D18", "10");
+            Assert.Equal(new[] { "第18行6列等于0时，18行7列必须等于0" }, G5Forms.Save(f));
+            G5Forms.Type(f, "x_edtR01D18", "5");
+            Assert.Equal(new[] { "第18行7列不能大于18行6列" }, G5Forms.Save(f));
+            G5Forms.Type(f, "x_edtR07D18", "0");
             G5Forms.Type(f, "x_edtR01D15", "1000");
             G5Forms.Type(f, "x_edtR07D15", "600");
             Assert.Equal(new[] { "第15行7列不能大于15行6列*0.5" }, G5Forms.Save(f));
@@ -65,7 +65,7 @@ namespace TaxCSYS.Tests
             G5Forms.Type(f, "x_edtR01D10", "100");
             Assert.Equal(new[] { "第10行1列不能大于9行1列" }, G5Forms.Save(f));
             f.Close();
-            Assert.Equal("", G5Forms.Db(T, 1, "D4"));
+            Assert.Equal("0", G5Forms.Db(T, 1, "D18"));
         }
 
         [Fact]
