@@ -51,26 +51,26 @@ namespace TaxCSYS.ReportA
             this.PanelCenter.SuspendLayout();
             this.panel33.SuspendLayout();
             this.SuspendLayout();
-            this.label1 = Caption("固定资产加速折旧、扣除明细表", 560, 20, 21.75F);
-            this.label2 = Caption("税款所属期间：", 560, 60, 12F);
-            this.X_datR01SBQQ = Caption("2013-01-01", 680, 60, 12F);
-            this.label4 = Caption("至", 780, 60, 12F);
-            this.X_datR01SBQZ = Caption("2013-12-31", 810, 60, 12F);
+            this.label1 = Caption("固定资产加速折旧、扣除明细表", 420, 20, 21.75F);
+            this.label2 = Caption("税款所属期间：", 440, 60, 12F);
+            this.X_datR01SBQQ = Caption("2013-01-01", 560, 60, 12F);
+            this.label4 = Caption("至", 660, 60, 12F);
+            this.X_datR01SBQZ = Caption("2013-12-31", 690, 60, 12F);
             this.X_datR01SBQQ.Name = "X_datR01SBQQ";
             this.X_datR01SBQZ.Name = "X_datR01SBQZ";
             this.label6 = Caption("纳税人识别号：", 20, 90, 12F);
             this.label10 = Caption("纳税人名称：", 20, 115, 12F);
             this.lblName = Caption("", 140, 115, 12F);
             this.lblName.Name = "lblName";
-            this.label3 = Caption("填报时间：", 1200, 90, 12F);
-            this.label12 = Caption("金额单位：元（列至角分）", 1200, 115, 12F);
+            this.label3 = Caption("填报时间：", 980, 90, 12F);
+            this.label12 = Caption("金额单位：元（列至角分）", 980, 115, 12F);
             this.label13 = Caption("行业中类代码：", 20, 145, 12F);
             this.label14 = Caption("第9行项目：", 560, 145, 12F);
             this.x_edtR01NSRSBH = Header("x_edtR01NSRSBH", 140, 90);
-            this.x_edtR01CZRQ = Header("x_edtR01CZRQ", 1290, 90);
-            this.btnPrint = Button("btnPrint", "打  印", 1200, 10, this.btnPrint_Click);
-            this.btnSave = Button("btnSave", "保  存", 1280, 10, this.btnSave_Click);
-            this.btnClose = Button("btnClose", "退  出", 1360, 10, this.btnClose_Click);
+            this.x_edtR01CZRQ = Header("x_edtR01CZRQ", 1070, 90);
+            this.btnPrint = Button("btnPrint", "打  印", 1000, 10, this.btnPrint_Click);
+            this.btnSave = Button("btnSave", "保  存", 1080, 10, this.btnSave_Click);
+            this.btnClose = Button("btnClose", "退  出", 1160, 10, this.btnClose_Click);
             this.x_cbxR01S1.Location = new System.Drawing.Point(140, 142);
             this.x_cbxR01S1.Name = "x_cbxR01S1";
             this.x_cbxR01S1.Size = new System.Drawing.Size(380, 20);
@@ -96,10 +96,10 @@ namespace TaxCSYS.ReportA
             // panel33: one caption row (column numbers), then the 28 printed rows; row 15 has no cells.
             this.panel33.Location = new System.Drawing.Point(20, 175);
             this.panel33.Name = "panel33";
-            this.panel33.Size = new System.Drawing.Size(40 + 18 * 80, 22 * 29);
+            this.panel33.Size = new System.Drawing.Size(40 + 18 * 66, 22 * 29);
             this.panel33.Controls.Add(Caption("行次", 0, 3, 9F));
             for (int d = 1; d <= 18; d++)
-                this.panel33.Controls.Add(Caption(d.ToString(), 40 + (d - 1) * 80 + 35, 3, 9F));
+                this.panel33.Controls.Add(Caption(d.ToString(), 40 + (d - 1) * 66 + 28, 3, 9F));
             int iTab = 1;
             for (int r = 1; r <= 28; r++)
             {
@@ -112,8 +112,9 @@ namespace TaxCSYS.ReportA
                     if (f == null) continue;
                     System.Windows.Forms.TextBox t = new System.Windows.Forms.TextBox();
                     t.Name = f.Name;
-                    t.Location = new System.Drawing.Point(40 + (d - 1) * 80, r * 22);
-                    t.Size = new System.Drawing.Size(80, 21);
+                    t.Location = new System.Drawing.Point(40 + (d - 1) * 66, r * 22);
+                    t.Size = new System.Drawing.Size(66, 21);
+                    t.Font = new System.Drawing.Font("宋体", 8F);
                     t.TabIndex = iTab++;
                     t.Tag = "money";
                     t.Text = "0.00";
@@ -140,7 +141,7 @@ namespace TaxCSYS.ReportA
                 this.label13, this.label14, this.x_edtR01NSRSBH, this.x_edtR01CZRQ, this.btnPrint, this.btnSave, this.btnClose, this.x_cbxR01S1, this.x_cbxR01S2, this.panel33 });
             this.PanelCenter.Location = new System.Drawing.Point(4, 3);
             this.PanelCenter.Name = "PanelCenter";
-            this.PanelCenter.Size = new System.Drawing.Size(1500, 830);
+            this.PanelCenter.Size = new System.Drawing.Size(1250, 830);
             this.PanelMain.AutoScroll = true;
             this.PanelMain.Controls.Add(this.PanelCenter);
             this.PanelMain.Dock = System.Windows.Forms.DockStyle.Fill;
