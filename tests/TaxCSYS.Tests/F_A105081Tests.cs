@@ -79,6 +79,18 @@ namespace TaxCSYS.Tests
         }
 
         [Fact]
+        public void Messages_number_the_rows_as_the_form_shows_them()
+        {
+            var f = G5Forms.Open<F_A105081>();
+            G5Forms.Type(f, "x_edtR16D1", "-5"); // its subtotal, XH 15 (row 16), comes first
+            Assert.Equal(new[] { "第16行第1列的数据不能为负数" }, G5Forms.Save(f));
+            G5Forms.Type(f, "x_edtR16D1", "5");
+            G5Forms.Type(f, "x_edtR16D2", "6");
+            Assert.Equal(new[] { "第17行1列应大于等于17行2列的数据" }, G5Forms.Save(f));
+            f.Close();
+        }
+
+        [Fact]
         public void Close_after_a_change_asks_to_save()
         {
             var f = G5Forms.Open<F_A105081>();
