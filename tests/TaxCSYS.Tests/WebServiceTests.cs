@@ -32,7 +32,7 @@ namespace TaxCSYS.Tests
 
         public void Dispose()
         {
-            if (server != null) { server.Kill(); server.WaitForExit(); }
+            if (server != null && !server.HasExited) { server.Kill(); server.WaitForExit(); }
         }
 
         /// <summary>A 地税 查账征收 head office, as registration leaves it.</summary>
