@@ -1,13 +1,8 @@
-using AutoUpdater;
-using FirstExcel;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using TaxSELVINIA;
-using TaxSELVINIA.Properties;
-using Wheel.Extend;
-namespace TaxSELVINIA.ReportA
+namespace TaxCSYS.ReportA
 {
 	public partial class F_A100075 : Form
 	{
@@ -587,6 +582,11 @@ namespace TaxSELVINIA.ReportA
 			this.x_edtR16D13.Tag = "money";
 			this.x_edtR16D13.Text = "0.00";
 			this.x_edtR16D13.TextAlign = HorizontalAlignment.Right;
+			this.x_edtR16D13.TextChanged += this.x_edtA1_TextChanged;
+			this.x_edtR16D13.Click += this.x_edtA1_Click;
+			this.x_edtR16D13.Leave += this.x_edtA1_Leave;
+			this.x_edtR16D13.KeyPress += this.x_edtA1_KeyPress;
+			this.x_edtR16D13.Enter += this.x_edtA1_Enter;
 			this.x_edtR16D14.BackColor = Color.White;
 			this.x_edtR16D14.BorderStyle = BorderStyle.FixedSingle;
 			this.x_edtR16D14.Font = new Font("宋体", 14.25f);
