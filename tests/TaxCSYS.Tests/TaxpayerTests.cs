@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Linq;
 using TaxCSYS.ReportA;
 using Xunit;
 
@@ -29,19 +28,14 @@ namespace TaxCSYS.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Area.xml"), Path.Combine(Application.StartupPath, "Area.xml"), true);
         }
 
-        void StartServer(string dir)
+        /// <summary>The tax bureau's stand-in with its sample data, on the program's service address.</summary>
+        void StartServer()
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
             string exe = Path.GetFullPath(Path.Combine(bin, "../../../../../stubs/WSTax/bin", Path.GetFileName(Path.GetDirectoryName(bin)), "net48/WSTax.exe"));
-            XDocument data = XDocument.Load(Path.Combine(Path.GetDirectoryName(exe), "Taxpayers.xml"));
-            // F_0101000_1.GetAreaCode reads the area from the first digits of DJJGDM (420100, 429004):
-            // a tax-office code with a leading "1" gives no area, and 保存 is refused.
-            foreach (XElement e in data.Descendants("NSR"))
-                if (((string)e.Attribute("DJJGDM")).StartsWith("1")) e.SetAttributeValue("DJJGDM", ((string)e.Attribute("DJJGDM")).Substring(1));
-            data.Save(Path.Combine(dir, "Taxpayers.xml"));
             string url = new TaxCSYS.WSTax.ReadNewsService().Url;
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + url + " \"" + Path.Combine(dir, "Taxpayers.xml") + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-            string line = server.StandardOutput.ReadLine(); if (line == null) throw new Exception("server: " + server.StandardError.ReadToEnd());
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + url) { UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.NotNull(server.StandardOutput.ReadLine());
         }
 
         public void Dispose()
@@ -115,7 +109,8 @@ namespace TaxCSYS.Tests
         [Fact]
         public void RegisterTaxpayerSeedsItsPeriodAndCopiesIntoA000000()
         {
-            StartServer(TestDb.Fresh());
+            TestDb.Fresh();
+            StartServer();
             F_0101000_1 form = null;
             TestDb.AnswerMessages(() => form = Checked(Known));
             Assert.Equal("武汉长江机械制造有限公司", C<TextBox>(form, "x_edtNSRMC").Text);
@@ -144,7 +139,8 @@ namespace TaxCSYS.Tests
         [Fact]
         public void RegistrationChecksTheNumberAndTheFields()
         {
-            StartServer(TestDb.Fresh());
+            TestDb.Fresh();
+            StartServer();
             F_0101000_1 form = null;
             var messages = TestDb.AnswerMessages(() => form = Checked("914201009999999999"));
             Assert.Contains(messages, m => m.StartsWith("没有找到该纳税人识别号"));
@@ -173,7 +169,8 @@ namespace TaxCSYS.Tests
         [Fact]
         public void EditTaxpayerSavesRecomputesAndRechecks()
         {
-            StartServer(TestDb.Fresh());
+            TestDb.Fresh();
+            StartServer();
             F_0101000_1 form = null;
             TestDb.AnswerMessages(() => { form = Checked(Known); Fill(form, "13-农副食品加工业"); C<Button>(form, "btnSave").PerformClick(); }, DialogResult.Yes);
             Public.SetSessionName("10114201000000101");
@@ -202,7 +199,8 @@ namespace TaxCSYS.Tests
         [Fact]
         public void AddAndEditPeriod()
         {
-            StartServer(TestDb.Fresh());
+            TestDb.Fresh();
+            StartServer();
             TestDb.SeedTaxpayer("T001");
             string year = DateTime.Now.Year.ToString(), last = SessionName.Sbnd;
             var form = new F_0102000_1 { sMethod = "Add" };
