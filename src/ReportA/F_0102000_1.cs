@@ -143,29 +143,11 @@ namespace TaxCSYS.ReportA
             {
                 foreach (DataRowView view in dataSet.Tables[0].DefaultView)
                 {
-                    if ((view["TABLENAME"].ToString().Trim() != "") && (view["CANFILL"].ToString().Trim() == "1"))
+                    // Every table gets the period's rows as a new taxpayer's tables do (F_0101000_1.InitTableData).
+                    string t = view["TABLENAME"].ToString().Trim();
+                    if (t != "" && t != "NSPG_B_B100010" && t != "NSPG_B_B000080" && t != "NSPG_B_B100094")
                     {
-                        // These two schedules take a fixed set of numbered rows, not one blank
-                        // row, so they go through InitSpecialTableData.
-                        if ((view["TABLENAME"].ToString().Trim() == "NSPG_A_A105080") || (view["TABLENAME"].ToString().Trim() == "NSPG_A_A105081"))
-                        {
-                            this.InitSpecialTableData(sNSRSBH, view["TABLENAME"].ToString().Trim(), sPID);
-                        }
-                        else
-                        {
-                            // Most fillable schedules get a single row with XH = 1. A failing
-                            // insert is reported with its SQL and the loop goes on, so the other
-                            // schedules are still created.
-                            string text = "insert into " + view["TABLENAME"].ToString() + "(NSRLSH,NSRSBH,NIANDU,SBQQ,SBQZ,XH,PID) values('" + this.x_edtNSRLSH.Text + "','" + sNSRSBH + "','" + this.x_cbxNIANDU.Text + "','" + this.x_dtpSBQQ.Value + "','" + this.x_dtpSBQZ.Value + "',1," + sPID + ")";
-                            try
-                            {
-                                DataBaseCmd.ExecSQL(text);
-                            }
-                            catch (Exception exception)
-                            {
-                                MessageBox.Show(exception.Message.ToString() + text);
-                            }
-                        }
+                        Public.InitTableRow(t, this.x_edtNSRLSH.Text, sNSRSBH, this.x_dtpSBQQ.Value.ToString("yyyy-M-d"), this.x_dtpSBQZ.Value.ToString("yyyy-M-d"), this.x_cbxNIANDU.Text, sPID);
                     }
                 }
                 // Registers every fillable schedule for this period in SYS_TABLE. This statement

@@ -129,6 +129,8 @@ namespace TaxCSYS.Tests
             Assert.Equal(1, DataBaseCmd.GetRecordCount("select * from SYS_PERIOD" + where));
             Assert.Equal(DataBaseCmd.GetRecordCount("select * from SYS_MENU where CANFILL='1'"), DataBaseCmd.GetRecordCount("select * from SYS_TABLE" + where));
             Assert.Equal(27, DataBaseCmd.GetRecordCount("select * from NSPG_A_A105081" + where));
+            Assert.Equal(7, DataBaseCmd.GetRecordCount("select * from NSPG_A_A107020" + where));
+            Assert.Equal(1, DataBaseCmd.GetRecordCount("select * from NSPG_A_A100000" + where));
             DataRow a = DataBaseCmd.OpenSQLdt("select * from NSPG_A_A000000" + where).Rows[0];
             Assert.Equal("101:企业会计准则_一般企业", a["D201"].ToString());
             Assert.Equal("13-农副食品加工业", a["D103"].ToString());
@@ -217,6 +219,8 @@ namespace TaxCSYS.Tests
             Assert.Equal(1, DataBaseCmd.GetRecordCount("select * from SYS_PERIOD" + where));
             Assert.Equal(DataBaseCmd.GetRecordCount("select * from SYS_MENU where CANFILL='1'"), DataBaseCmd.GetRecordCount("select * from SYS_TABLE" + where));
             Assert.Equal(27, DataBaseCmd.GetRecordCount("select * from NSPG_A_A105081" + where));
+            Assert.Equal(7, DataBaseCmd.GetRecordCount("select * from NSPG_A_A107020" + where));
+            Assert.Equal(1, DataBaseCmd.GetRecordCount("select * from NSPG_A_A100000" + where));
 
             form = new F_0102000_1 { sMethod = "Edit", sSelectedNIANDU = year };
             Open(form);
