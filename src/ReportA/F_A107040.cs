@@ -248,6 +248,8 @@ namespace TaxCSYS.ReportA
             btnCancel.Visible = false;
             x_edtS1.Visible = false;
             x_cbxS2.Visible = false;
+            // 按保存的放弃理由（S2）显示“我要享受”或“我要放弃”
+            getXiaoWei();
         }
         /// <summary>
         /// A non-empty S2 means a reason was stored for declining the small low-profit relief. In
@@ -461,11 +463,27 @@ namespace TaxCSYS.ReportA
         }
         private void btnGet_Click(object sender, EventArgs e)
         {
-            
+            // 我要享受：清除放弃理由；保存后 TableFormula（ComputXiaoWei）按空的 S2 重算第1、2行
+            bGet = true;
+            x_cbxS2.SelectedIndex = -1;
+            x_edtS1.Text = "";
+            x_edtS1.Visible = false;
+            x_cbxS2.Visible = false;
+            btnGet.Visible = false;
+            btnCancel.Visible = true;
+            bChange = true;
          }
         private void btnCancel_Click(object sender, EventArgs e)
         {
-  
+            // 我要放弃：同 getXiaoWei 中已放弃的状态，S2 记放弃理由，保存后第1、2行为0
+            bGet = false;
+            x_cbxS2.SelectedIndex = 0;
+            btnGet.Visible = true;
+            btnCancel.Visible = false;
+            x_edtS1.Visible = true;
+            x_cbxS2.Visible = true;
+            x_edtD1.Text = "0.00";
+            bChange = true;
         }
 
         /// <summary>

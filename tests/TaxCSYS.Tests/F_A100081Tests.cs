@@ -1,0 +1,246 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TaxCSYS.Tests
+{
+    /// <summary>
+    /// One-row sheets B100081 (业务活动表), B100083 (收入支出表), A105030 (投资收益纳税调整),
+    /// A107040 (减免所得税优惠, with the small low-profit relief) and A107050 (税额抵免优惠).
+    /// </summary>
+    public class F_A100081Tests
+    {
+        internal static Form Open(string code)
+        {
+            // as the main window opens a period's table: F_<CODE> by reflection
+            Form f = (Form)Activator.CreateInstance(typeof(Public).Assembly.GetType("TaxCSYS.ReportA.F_" + code));
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        internal static T Find<T>(Form f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true)[0];
+        }
+
+        internal static void Raise(Control c, string on, EventArgs e)
+        {
+            typeof(Control).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+        }
+
+        static bool Type(TextBox t, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            Raise(t, "OnKeyPress", e);
+            return e.Handled;
+        }
+
+        static string Table(string code)
+        {
+            return (code.StartsWith("A100") ? "NSPG_B_B" : "NSPG_A_A") + code.Substring(1);
+        }
+
+        static string Cell(string code, string col)
+        {
+            return DataBaseCmd.OpenSQLdt("select " + col + " from " + Table(code) + " where NSRLSH='T001'").Rows[0][0].ToString();
+        }
+
+        internal static string IsFill(string table)
+        {
+            return DataBaseCmd.OpenSQLdt("select ISFILL from SYS_TABLE where NSRLSH='T001' and TABLENAME='" + table + "'").Rows[0][0].ToString();
+        }
+
+        internal static string Printed(Form f)
+        {
+            string shown = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form o in Application.OpenForms)
+                {
+                    if (o is ReportP.F_Print) { shown = ((ReportP.F_Print)o).sTableName; o.Close(); break; }
+                }
+            };
+            timer.Start();
+            Find<Button>(f, "btnPrint").PerformClick();
+            timer.Stop();
+            timer.Dispose();
+            return shown;
+        }
+
+        static void Fresh()
+        {
+            TestDb.Fresh();
+            TestDb.SeedTaxpayer();
+        }
+
+        [Theory]
+        [InlineData("A100081", "A14")]
+        [InlineData("A100083", "E40")]
+        [InlineData("A105030", "I7")]
+        [InlineData("A107040", "D49")]
+        [InlineData("A107050", "G6")]
+        public void Open_ShowsSavedValuesAndHeader(string code, string col)
+        {
+            Fresh();
+            DataBaseCmd.ExecSQL("update " + Table(code) + " set " + col + "=1234.5 where NSRLSH='T001'");
+            Form f = Open(code);
+            Assert.Equal("1,234.50", Find<TextBox>(f, "x_edt" + col).Text);
+            Assert.Equal("测试公司", Find<Label>(f, "lblName").Text);
+            Assert.Equal("91420100T001", Find<TextBox>(f, "x_edtNSRSBH").Text);
+            Assert.Equal(SessionName.Sbnd + "-01-01", Find<Label>(f, "X_datSBQQ").Text);
+            Assert.Equal(SessionName.Sbnd + "-12-31", Find<Label>(f, "X_datSBQZ").Text);
+            f.Dispose();
+        }
+
+        [Theory]
+        [InlineData("A100081", "B15", "x_edtC15", "x_edtC19", "-200.00")]
+        [InlineData("A100083", "D30", null, null, null)]
+        [InlineData("A105030", "C4", "x_edtC8", "x_edtJ11", "-200.00")]
+        [InlineData("A107040", "D30", "x_edtD29", "x_edtD6", "200.00")]
+        [InlineData("A107050", "E3", "x_edtE4", "x_edtE12", "20.00")]
+        public void Edit_UpdatesTotalsAndFiltersInput(string code, string col, string total, string other, string expected)
+        {
+            Fresh();
+            Form f = Open(code);
+            TextBox t = Find<TextBox>(f, "x_edt" + col);
+            Assert.True(Type(t, 'a'));
+            Assert.False(Type(t, '7'));
+            t.Text = "200";
+            Raise(t, "OnLeave", EventArgs.Empty);
+            Assert.Equal("200.00", t.Text);
+            if (total != null)
+            {
+                Assert.Equal(code == "A107050" ? "20.00" : "200.00", Find<TextBox>(f, total).Text);
+                Assert.Equal(expected, Find<TextBox>(f, other).Text);
+            }
+            f.Dispose();
+        }
+
+        [Theory]
+        [InlineData("A100081", "B15", "B17", 200.0)]
+        [InlineData("A100083", "D30", "D30", 200.0)]
+        [InlineData("A105030", "C4", "C11", -200.0)]
+        [InlineData("A107040", "D30", "D50", 200.0)]
+        [InlineData("A107050", "E3", "G3", 20.0)]
+        public void Save_WritesCellsAndMarksTableFilled(string code, string col, string total, double expected)
+        {
+            Fresh();
+            Form f = Open(code);
+            Find<TextBox>(f, "x_edt" + col).Text = "200";
+            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Assert.Contains("保存成功！", msgs);
+            Assert.Equal(200.0, double.Parse(Cell(code, col)));
+            Assert.Equal(expected, double.Parse(Cell(code, total)));
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Cell(code, "CZRQ"));
+            Assert.Equal("1", IsFill(Table(code)));
+            f.Dispose();
+        }
+
+        [Theory]
+        [InlineData("A105030", "x_edtB5", "-1", "第2行第9列不能小于0")]
+        [InlineData("A107040", "x_edtD48", "-1", "第32行减：项目所得额按法定税率减半征收企业所得税叠加享受减免税优惠不能小于0！")]
+        [InlineData("A107050", "x_edtB11", "1", "第2行第11列应该小于等于第2行4列-第2行10列")]
+        [InlineData("A107050", "x_edtF3", "1", "第6行第3列应该等于第9+10+11行数据")]
+        public void Save_CheckRefusesAndSavesNothing(string code, string cell, string value, string message)
+        {
+            Fresh();
+            Form f = Open(code);
+            Find<TextBox>(f, cell).Text = value;
+            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Assert.Equal(new[] { message }, msgs);
+            Assert.Equal(0.0, double.Parse(Cell(code, cell.Substring(5))));
+            Assert.NotEqual("1", IsFill(Table(code)));
+            f.Dispose();
+        }
+
+        [Theory]
+        [InlineData("A100081", "A1")]
+        [InlineData("A100083", "E20")]
+        [InlineData("A105030", "A1")]
+        [InlineData("A107040", "D5")]
+        [InlineData("A107050", "E3")]
+        public void Close_AfterChangeAsksToSave(string code, string col)
+        {
+            Fresh();
+            Form f = Open(code);
+            TextBox t = Find<TextBox>(f, "x_edt" + col);
+            Type(t, '9');
+            t.Text = "9";
+            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnClose").PerformClick(), DialogResult.Yes);
+            Assert.Equal("数据已修改，是否保存？", msgs[0]);
+            Assert.Contains("保存成功！", msgs);
+            Assert.True(f.Visible);
+            Assert.Equal(9.0, double.Parse(Cell(code, col)));
+            msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnClose").PerformClick());
+            Assert.Empty(msgs);
+            Assert.True(f.IsDisposed);
+        }
+
+        [Theory]
+        [InlineData("A100081", "A1")]
+        [InlineData("A100083", "D1")]
+        [InlineData("A105030", "A1")]
+        [InlineData("A107040", "D5")]
+        [InlineData("A107050", "G4")]
+        public void Locked_PeriodOpensReadOnly(string code, string col)
+        {
+            Fresh();
+            DataBaseCmd.ExecSQL("update SYS_USER set PRINTRADOM='R1' where NSRLSH='T001'");
+            Public.SetSessionName("T001");
+            Form f = Open(code);
+            Assert.False(Find<Button>(f, "btnSave").Enabled);
+            Assert.True(Find<TextBox>(f, "x_edtNSRSBH").ReadOnly);
+            Type(Find<TextBox>(f, "x_edt" + col), '9');
+            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnClose").PerformClick());
+            Assert.Empty(msgs);
+            Assert.True(f.IsDisposed);
+        }
+
+        [Theory]
+        [InlineData("A100081")]
+        [InlineData("A100083")]
+        [InlineData("A105030")]
+        [InlineData("A107040")]
+        [InlineData("A107050")]
+        public void Print_OpensF_PrintForTheTable(string code)
+        {
+            Fresh();
+            Form f = Open(code);
+            Assert.Equal(Table(code), Printed(f));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Relief_DeclineThenAccept()
+        {
+            Fresh();
+            // a computed relief (row 1) offers 我要放弃
+            DataBaseCmd.ExecSQL("update NSPG_A_A107040 set D1=3000 where NSRLSH='T001'");
+            DataBaseCmd.ExecSQL("update NSPG_A_A101010 set D1=200000 where NSRLSH='T001'");
+            Form f = Open("A107040");
+            Assert.True(Find<Button>(f, "btnCancel").Visible);
+            Assert.False(Find<Button>(f, "btnGet").Visible);
+            Find<Button>(f, "btnCancel").PerformClick();
+            Assert.Equal("0.00", Find<TextBox>(f, "x_edtD1").Text);
+            Assert.True(Find<ComboBox>(f, "x_cbxS2").Visible);
+            TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Assert.Equal("与高新技术优惠税率冲突", Cell("A107040", "S2"));
+            Assert.Equal(0.0, double.Parse(Cell("A107040", "D1")));
+            f.Dispose();
+            // reopened: the stored reason is told and 我要享受 offered
+            var msgs = TestDb.AnswerMessages(() => f = Open("A107040"));
+            Assert.Equal(new[] { "您已放弃了小型微利企业减免政策！请确认是否放弃或享受！" }, msgs);
+            Assert.True(Find<Button>(f, "btnGet").Visible);
+            Find<Button>(f, "btnGet").PerformClick();
+            Assert.False(Find<ComboBox>(f, "x_cbxS2").Visible);
+            TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Assert.Equal("", Cell("A107040", "S2"));
+            // the save's TableFormula computes the relief again: 200000 x 15%
+            Assert.Equal(30000.0, double.Parse(Cell("A107040", "D1")));
+            f.Dispose();
+        }
+    }
+}
