@@ -243,7 +243,7 @@
        // btnDel
        // 
        this.btnDel.Location = new System.Drawing.Point(1230, 218);
-       this.btnDel.Name = "btnDel";
+       this.btnDel.Name = "btnDelete";
        this.btnDel.Size = new System.Drawing.Size(87, 27);
        this.btnDel.TabIndex = 954;
        this.btnDel.Text = "删除项目";

@@ -689,6 +689,8 @@ namespace TaxCSYS.ReportA
         // again from scratch.
         dt.Rows.Clear();
         dt.Columns.Clear();
+        // Mono's grid does not rebuild its columns when the bound table's columns change: bind anew
+        dataGridView1.DataSource = null;
         FillDataGridView();      
     }
     #endregion
