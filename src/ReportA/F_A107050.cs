@@ -1610,7 +1610,6 @@ namespace TaxCSYS.ReportA {
             this.x_edtF1.TextAlign = HorizontalAlignment.Center;
             this.x_edtF1.TextChanged += new EventHandler(this.x_edtD1_TextChanged);
             this.x_edtF1.Click += new EventHandler(this.x_edtD1_Click);
-            this.x_edtF1.Leave += new EventHandler(this.x_edtD1_Leave);
             this.x_edtF1.KeyPress += new KeyPressEventHandler(this.x_edtD1_KeyPress);
             this.x_edtF1.Enter += new EventHandler(this.x_edtD1_Enter);
             // 
@@ -1654,7 +1653,6 @@ namespace TaxCSYS.ReportA {
             this.x_edtE1.TextAlign = HorizontalAlignment.Center;
             this.x_edtE1.TextChanged += new EventHandler(this.x_edtD1_TextChanged);
             this.x_edtE1.Click += new EventHandler(this.x_edtD1_Click);
-            this.x_edtE1.Leave += new EventHandler(this.x_edtD1_Leave);
             this.x_edtE1.KeyPress += new KeyPressEventHandler(this.x_edtD1_KeyPress);
             this.x_edtE1.Enter += new EventHandler(this.x_edtD1_Enter);
             // 
@@ -1698,7 +1696,6 @@ namespace TaxCSYS.ReportA {
             this.x_edtD1.TextAlign = HorizontalAlignment.Center;
             this.x_edtD1.TextChanged += new EventHandler(this.x_edtD1_TextChanged);
             this.x_edtD1.Click += new EventHandler(this.x_edtD1_Click);
-            this.x_edtD1.Leave += new EventHandler(this.x_edtD1_Leave);
             this.x_edtD1.KeyPress += new KeyPressEventHandler(this.x_edtD1_KeyPress);
             this.x_edtD1.Enter += new EventHandler(this.x_edtD1_Enter);
             // 
@@ -1742,7 +1739,6 @@ namespace TaxCSYS.ReportA {
             this.x_edtC1.TextAlign = HorizontalAlignment.Center;
             this.x_edtC1.TextChanged += new EventHandler(this.x_edtD1_TextChanged);
             this.x_edtC1.Click += new EventHandler(this.x_edtD1_Click);
-            this.x_edtC1.Leave += new EventHandler(this.x_edtD1_Leave);
             this.x_edtC1.KeyPress += new KeyPressEventHandler(this.x_edtD1_KeyPress);
             this.x_edtC1.Enter += new EventHandler(this.x_edtD1_Enter);
             // 
@@ -1786,7 +1782,6 @@ namespace TaxCSYS.ReportA {
             this.x_edtB1.TextAlign = HorizontalAlignment.Center;
             this.x_edtB1.TextChanged += new EventHandler(this.x_edtD1_TextChanged);
             this.x_edtB1.Click += new EventHandler(this.x_edtD1_Click);
-            this.x_edtB1.Leave += new EventHandler(this.x_edtD1_Leave);
             this.x_edtB1.KeyPress += new KeyPressEventHandler(this.x_edtD1_KeyPress);
             this.x_edtB1.Enter += new EventHandler(this.x_edtD1_Enter);
             // 

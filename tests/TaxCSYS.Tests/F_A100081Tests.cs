@@ -214,6 +214,19 @@ namespace TaxCSYS.Tests
         }
 
         [Fact]
+        public void A107050_YearCellsKeepTheirYearWhenLeft()
+        {
+            Fresh();
+            Form f = Open("A107050");
+            TextBox t = Find<TextBox>(f, "x_edtB1");
+            Raise(t, "OnLeave", EventArgs.Empty);
+            Assert.Equal((int.Parse(SessionName.Sbnd) - 4).ToString(), t.Text);
+            TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Assert.Equal(t.Text, Cell("A107050", "B1"));
+            f.Dispose();
+        }
+
+        [Fact]
         public void Relief_DeclineThenAccept()
         {
             Fresh();
