@@ -70,6 +70,31 @@ namespace TaxCSYS.Tests
         }
 
         [Fact]
+        public void B100094_prints_six_projects_a_page()
+        {
+            var f = Open<F_A100094>();
+            DataGridView g = (DataGridView)f.Controls.Find("dataGridView1", true)[0];
+            Assert.Empty(TestDb.AnswerMessages(() =>
+            {
+                for (int i = 1; i <= 7; i++)
+                    ((Button)f.Controls.Find("btnAdd", true)[0]).PerformClick();
+                for (int i = 1; i <= 7; i++)
+                {
+                    g.CurrentCell = g.Rows[0].Cells[i];
+                    g.CurrentCell.Value = "项目" + i;
+                    typeof(DataGridView).GetMethod("OnCellEndEdit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(g, new object[] { new DataGridViewCellEventArgs(i, 0) });
+                }
+            }));
+            string[] pages = SaveAndPrint(f, "NSPG_B_B100094").Split(new[] { "ITEM = 计税成本项目分类" }, StringSplitOptions.None);
+            Assert.Equal(3, pages.Length);
+            Assert.Contains("NSRMC = 测试公司", pages[0]);
+            Assert.Contains("D6 = 项目6", pages[1]);
+            Assert.DoesNotContain("D7 =", pages[1]);
+            Assert.Contains("D1 = 项目7" + Environment.NewLine + "D2 = 合计", pages[2]);
+        }
+
+        [Fact]
         public void Sql_path_prints_the_saved_row_with_the_taxpayer_and_year()
         {
             var f = Open<F_A100044>();
