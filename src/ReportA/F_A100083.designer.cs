@@ -299,7 +299,7 @@ namespace TaxCSYS.ReportA
             this.Name = "F_A100083";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "A100081业务活动表(民间非营利组织会计制度)";
+            this.Text = "A100083收入支出表(事业单位会计准则)";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.PanelCenter.ResumeLayout(false);
             this.PanelMain.ResumeLayout(false);

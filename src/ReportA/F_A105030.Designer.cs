@@ -76,7 +76,7 @@ namespace TaxCSYS.ReportA
             this.Name = "F_A105030";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "A100081业务活动表(民间非营利组织会计制度)";
+            this.Text = "A105030投资收益纳税调整明细表";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.PanelCenter.ResumeLayout(false);
             this.PanelMain.ResumeLayout(false);
