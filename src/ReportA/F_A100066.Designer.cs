@@ -31,34 +31,34 @@ namespace TaxCSYS.ReportA
             this.PanelMain.SuspendLayout();
             this.PanelCenter.SuspendLayout();
             this.SuspendLayout();
-            this.label1 = this.Caption("label1", "现金流量表(企业会计准则_保险)", 20, 29, 21.75F);
-            this.label2 = this.Caption("label2", "税款所属期间：", 20, 68, 12F);
-            this.X_datSBQQ = this.Caption("X_datSBQQ", "", 136, 68, 12F);
-            this.label4 = this.Caption("label4", "至", 232, 68, 12F);
-            this.X_datSBQZ = this.Caption("X_datSBQZ", "", 260, 68, 12F);
-            this.label6 = this.Caption("label6", "纳税人识别号：", 20, 95, 12F);
-            this.label8 = this.Caption("label8", "填报时间：", 340, 95, 12F);
-            this.label10 = this.Caption("label10", "纳税人名称：", 20, 120, 12F);
-            this.lblName = this.Caption("lblName", "", 136, 120, 12F);
-            this.label12 = this.Caption("label12", "金额单位：元（列至角分）", 340, 120, 12F);
-            this.x_edtNSRSBH = this.Header("x_edtNSRSBH", 136, 95);
-            this.x_edtCZRQ = this.Header("x_edtCZRQ", 428, 95);
-            this.btnPrint = this.Button("btnPrint", "打  印", 320, this.btnPrint_Click);
-            this.btnSave = this.Button("btnSave", "保  存", 400, this.btnSave_Click);
-            this.btnClose = this.Button("btnClose", "退  出", 480, this.btnClose_Click);
+            this.label1 = DesignerControls.Caption("label1", "现金流量表(企业会计准则_保险)", 20, 29, 21.75F);
+            this.label2 = DesignerControls.Caption("label2", "税款所属期间：", 20, 68, 12F);
+            this.X_datSBQQ = DesignerControls.Caption("X_datSBQQ", "", 136, 68, 12F);
+            this.label4 = DesignerControls.Caption("label4", "至", 232, 68, 12F);
+            this.X_datSBQZ = DesignerControls.Caption("X_datSBQZ", "", 260, 68, 12F);
+            this.label6 = DesignerControls.Caption("label6", "纳税人识别号：", 20, 95, 12F);
+            this.label8 = DesignerControls.Caption("label8", "填报时间：", 340, 95, 12F);
+            this.label10 = DesignerControls.Caption("label10", "纳税人名称：", 20, 120, 12F);
+            this.lblName = DesignerControls.Caption("lblName", "", 136, 120, 12F);
+            this.label12 = DesignerControls.Caption("label12", "金额单位：元（列至角分）", 340, 120, 12F);
+            this.x_edtNSRSBH = DesignerControls.Header("x_edtNSRSBH", 136, 95);
+            this.x_edtCZRQ = DesignerControls.Header("x_edtCZRQ", 428, 95);
+            this.btnPrint = DesignerControls.Button("btnPrint", "打  印", 320, this.btnPrint_Click);
+            this.btnSave = DesignerControls.Button("btnSave", "保  存", 400, this.btnSave_Click);
+            this.btnClose = DesignerControls.Button("btnClose", "退  出", 480, this.btnClose_Click);
             this.PanelCenter.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.label2, this.X_datSBQQ, this.label4, this.X_datSBQZ,
                 this.label6, this.label8, this.label10, this.lblName, this.label12, this.x_edtNSRSBH, this.x_edtCZRQ, this.btnPrint, this.btnSave, this.btnClose });
             // the sheet: row number, then the money cells x_edt<column><row>
-            this.PanelCenter.Controls.Add(this.Cell("", "行号", 21, 146, 40));
-            this.PanelCenter.Controls.Add(this.Cell("", "本  年", 60, 146, 230));
-            this.PanelCenter.Controls.Add(this.Cell("", "上  年", 289, 146, 230));
+            this.PanelCenter.Controls.Add(DesignerControls.Cell("", "行号", 21, 146, 40));
+            this.PanelCenter.Controls.Add(DesignerControls.Cell("", "本  年", 60, 146, 230));
+            this.PanelCenter.Controls.Add(DesignerControls.Cell("", "上  年", 289, 146, 230));
             string[] cols = new string[] { "D", "E" };
             for (int r = 1; r <= 39; r++)
             {
-                this.PanelCenter.Controls.Add(this.Cell("", r.ToString(), 21, 146 + r * 28, 40));
+                this.PanelCenter.Controls.Add(DesignerControls.Cell("", r.ToString(), 21, 146 + r * 28, 40));
                 for (int c = 0; c < cols.Length; c++)
                 {
-                    System.Windows.Forms.TextBox t = this.Cell("x_edt" + cols[c] + r, "0.00", 60 + c * 229, 146 + r * 28, 230);
+                    System.Windows.Forms.TextBox t = DesignerControls.Cell("x_edt" + cols[c] + r, "0.00", 60 + c * 229, 146 + r * 28, 230);
                     t.BackColor = System.Drawing.Color.White;
                     t.ReadOnly = false;
                     t.TabIndex = c * 100 + r;
@@ -101,55 +101,6 @@ namespace TaxCSYS.ReportA
             this.PanelCenter.ResumeLayout(false);
             this.PanelMain.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private System.Windows.Forms.Label Caption(string name, string text, int x, int y, float size)
-        {
-            System.Windows.Forms.Label l = new System.Windows.Forms.Label();
-            l.AutoSize = true;
-            l.Font = new System.Drawing.Font("宋体", size, size > 20F ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            l.Location = new System.Drawing.Point(x, y);
-            l.Name = name;
-            l.Text = text;
-            return l;
-        }
-
-        private System.Windows.Forms.TextBox Header(string name, int x, int y)
-        {
-            System.Windows.Forms.TextBox t = new System.Windows.Forms.TextBox();
-            t.BackColor = System.Drawing.SystemColors.Control;
-            t.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            t.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            t.Location = new System.Drawing.Point(x, y);
-            t.Name = name;
-            t.Size = new System.Drawing.Size(200, 19);
-            return t;
-        }
-
-        private System.Windows.Forms.TextBox Cell(string name, string text, int x, int y, int width)
-        {
-            System.Windows.Forms.TextBox t = new System.Windows.Forms.TextBox();
-            t.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            t.Font = new System.Drawing.Font("宋体", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            t.Location = new System.Drawing.Point(x, y);
-            t.Name = name;
-            t.ReadOnly = true;
-            t.Size = new System.Drawing.Size(width, 29);
-            t.Text = text;
-            t.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            return t;
-        }
-
-        private System.Windows.Forms.Button Button(string name, string text, int x, System.EventHandler click)
-        {
-            System.Windows.Forms.Button b = new System.Windows.Forms.Button();
-            b.Location = new System.Drawing.Point(x, 3);
-            b.Name = name;
-            b.Size = new System.Drawing.Size(75, 23);
-            b.Text = text;
-            b.UseVisualStyleBackColor = true;
-            b.Click += click;
-            return b;
         }
 
         private System.Windows.Forms.Panel panel3;

@@ -240,35 +240,35 @@ namespace TaxCSYS.ReportA
             this.PanelMain.SuspendLayout();
             this.PanelCenter.SuspendLayout();
             this.SuspendLayout();
-            this.label1 = Lbl("收入支出表(事业单位会计准则)", 30, 20, 21.75F);
-            this.label2 = Lbl("税款所属期间：", 80, 60, 12F);
-            this.X_datSBQQ = Lbl("", 200, 60, 12F, "X_datSBQQ");
-            this.label4 = Lbl("至", 320, 60, 12F);
-            this.X_datSBQZ = Lbl("", 350, 60, 12F, "X_datSBQZ");
-            this.label6 = Lbl("纳税人识别号：", 20, 90, 12F);
-            this.label10 = Lbl("纳税人名称：", 20, 115, 12F);
-            this.lblName = Lbl("", 140, 115, 12F, "lblName");
-            this.label8 = Lbl("填报时间：", 400, 90, 12F);
-            this.label12 = Lbl("金额单位：元（列至角分）", 400, 115, 12F);
-            this.x_edtNSRSBH = Box("x_edtNSRSBH", 140, 90, 0);
-            this.x_edtCZRQ = Box("x_edtCZRQ", 490, 90, 0);
-            this.btnPrint = Btn("btnPrint", "打  印", 450, 10, this.btnPrint_Click);
-            this.btnSave = Btn("btnSave", "保  存", 530, 10, this.btnSave_Click);
-            this.btnClose = Btn("btnClose", "退  出", 610, 10, this.btnClose_Click);
+            this.label1 = DesignerControls.Lbl("收入支出表(事业单位会计准则)", 30, 20, 21.75F);
+            this.label2 = DesignerControls.Lbl("税款所属期间：", 80, 60, 12F);
+            this.X_datSBQQ = DesignerControls.Lbl("", 200, 60, 12F, "X_datSBQQ");
+            this.label4 = DesignerControls.Lbl("至", 320, 60, 12F);
+            this.X_datSBQZ = DesignerControls.Lbl("", 350, 60, 12F, "X_datSBQZ");
+            this.label6 = DesignerControls.Lbl("纳税人识别号：", 20, 90, 12F);
+            this.label10 = DesignerControls.Lbl("纳税人名称：", 20, 115, 12F);
+            this.lblName = DesignerControls.Lbl("", 140, 115, 12F, "lblName");
+            this.label8 = DesignerControls.Lbl("填报时间：", 400, 90, 12F);
+            this.label12 = DesignerControls.Lbl("金额单位：元（列至角分）", 400, 115, 12F);
+            this.x_edtNSRSBH = DesignerControls.Box("x_edtNSRSBH", 140, 90, 0);
+            this.x_edtCZRQ = DesignerControls.Box("x_edtCZRQ", 490, 90, 0);
+            this.btnPrint = DesignerControls.Btn("btnPrint", "打  印", 450, 10, this.btnPrint_Click);
+            this.btnSave = DesignerControls.Btn("btnSave", "保  存", 530, 10, this.btnSave_Click);
+            this.btnClose = DesignerControls.Btn("btnClose", "退  出", 610, 10, this.btnClose_Click);
             this.PanelCenter.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.label2, this.X_datSBQQ, this.label4, this.X_datSBQZ, this.label6,
                 this.label10, this.lblName, this.label8, this.label12, this.x_edtNSRSBH, this.x_edtCZRQ, this.btnPrint, this.btnSave, this.btnClose });
             // one caption row (行次, column numbers), then rows 1-47; column 2 (E) is stored for rows 15-40 only
-            this.PanelCenter.Controls.Add(Lbl("行次", 20, 150, 9F));
+            this.PanelCenter.Controls.Add(DesignerControls.Lbl("行次", 20, 150, 9F));
             for (int c = 0; c < 2; c++)
-                this.PanelCenter.Controls.Add(Lbl((c + 1).ToString(), 60 + c * 150 + 70, 150, 9F));
+                this.PanelCenter.Controls.Add(DesignerControls.Lbl((c + 1).ToString(), 60 + c * 150 + 70, 150, 9F));
             for (int r = 1; r <= 47; r++)
             {
-                this.PanelCenter.Controls.Add(Lbl(r.ToString(), 25, 150 + r * 22 + 3, 9F));
+                this.PanelCenter.Controls.Add(DesignerControls.Lbl(r.ToString(), 25, 150 + r * 22 + 3, 9F));
                 for (int c = 0; c < 2; c++)
                 {
                     System.Reflection.FieldInfo f = GetType().GetField("x_edt" + "DE"[c] + r, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                     if (f == null) continue;
-                    System.Windows.Forms.TextBox t = Box(f.Name, 60 + c * 150, 150 + r * 22, r * 10 + c);
+                    System.Windows.Forms.TextBox t = DesignerControls.Box(f.Name, 60 + c * 150, 150 + r * 22, r * 10 + c, 150);
                     t.Enter += new System.EventHandler(this.x_edtD1_Enter);
                     t.TextChanged += new System.EventHandler(this.x_edtD1_TextChanged);
                     t.Click += new System.EventHandler(this.x_edtD1_Click);
@@ -304,50 +304,6 @@ namespace TaxCSYS.ReportA
             this.PanelCenter.ResumeLayout(false);
             this.PanelMain.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private System.Windows.Forms.Label Lbl(string text, int x, int y, float size, string name = "")
-        {
-            System.Windows.Forms.Label l = new System.Windows.Forms.Label();
-            l.AutoSize = true;
-            l.Name = name;
-            l.Font = new System.Drawing.Font("宋体", size);
-            l.Location = new System.Drawing.Point(x, y);
-            l.Text = text;
-            return l;
-        }
-
-        // a header box (tab 0: 纳税人识别号, 填报时间) or a money cell
-        private System.Windows.Forms.TextBox Box(string name, int x, int y, int tab)
-        {
-            System.Windows.Forms.TextBox t = new System.Windows.Forms.TextBox();
-            t.Location = new System.Drawing.Point(x, y);
-            t.Name = name;
-            if (tab == 0)
-            {
-                t.BackColor = System.Drawing.SystemColors.Control;
-                t.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                t.Font = new System.Drawing.Font("宋体", 12F);
-                t.Size = new System.Drawing.Size(149, 19);
-                return t;
-            }
-            t.Size = new System.Drawing.Size(150, 21);
-            t.TabIndex = tab;
-            t.Tag = "money";
-            t.Text = "0.00";
-            t.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            return t;
-        }
-
-        private System.Windows.Forms.Button Btn(string name, string text, int x, int y, System.EventHandler click)
-        {
-            System.Windows.Forms.Button b = new System.Windows.Forms.Button();
-            b.Location = new System.Drawing.Point(x, y);
-            b.Name = name;
-            b.Size = new System.Drawing.Size(75, 23);
-            b.Text = text;
-            b.Click += click;
-            return b;
         }
     }
 }

@@ -13,34 +13,34 @@ namespace TaxCSYS.ReportA
             this.PanelMain.SuspendLayout();
             this.PanelCenter.SuspendLayout();
             this.SuspendLayout();
-            this.label1 = Lbl("投资收益纳税调整明细表", 420, 20, 21.75F);
-            this.label2 = Lbl("税款所属期间：", 440, 60, 12F);
-            this.X_datSBQQ = Lbl("", 560, 60, 12F, "X_datSBQQ");
-            this.label4 = Lbl("至", 680, 60, 12F);
-            this.X_datSBQZ = Lbl("", 710, 60, 12F, "X_datSBQZ");
-            this.label6 = Lbl("纳税人识别号：", 20, 90, 12F);
-            this.label10 = Lbl("纳税人名称：", 20, 115, 12F);
-            this.lblName = Lbl("", 140, 115, 12F, "lblName");
-            this.label8 = Lbl("填报时间：", 920, 90, 12F);
-            this.label12 = Lbl("金额单位：元（列至角分）", 920, 115, 12F);
-            this.x_edtNSRSBH = Box("x_edtNSRSBH", 140, 90, 0);
-            this.x_edtCZRQ = Box("x_edtCZRQ", 1010, 90, 0);
-            this.btnPrint = Btn("btnPrint", "打  印", 920, 10, this.btnPrint_Click);
-            this.btnSave = Btn("btnSave", "保  存", 1000, 10, this.btnSave_Click);
-            this.btnClose = Btn("btnClose", "退  出", 1080, 10, this.btnClose_Click);
+            this.label1 = DesignerControls.Lbl("投资收益纳税调整明细表", 420, 20, 21.75F);
+            this.label2 = DesignerControls.Lbl("税款所属期间：", 440, 60, 12F);
+            this.X_datSBQQ = DesignerControls.Lbl("", 560, 60, 12F, "X_datSBQQ");
+            this.label4 = DesignerControls.Lbl("至", 680, 60, 12F);
+            this.X_datSBQZ = DesignerControls.Lbl("", 710, 60, 12F, "X_datSBQZ");
+            this.label6 = DesignerControls.Lbl("纳税人识别号：", 20, 90, 12F);
+            this.label10 = DesignerControls.Lbl("纳税人名称：", 20, 115, 12F);
+            this.lblName = DesignerControls.Lbl("", 140, 115, 12F, "lblName");
+            this.label8 = DesignerControls.Lbl("填报时间：", 920, 90, 12F);
+            this.label12 = DesignerControls.Lbl("金额单位：元（列至角分）", 920, 115, 12F);
+            this.x_edtNSRSBH = DesignerControls.Box("x_edtNSRSBH", 140, 90, 0);
+            this.x_edtCZRQ = DesignerControls.Box("x_edtCZRQ", 1010, 90, 0);
+            this.btnPrint = DesignerControls.Btn("btnPrint", "打  印", 920, 10, this.btnPrint_Click);
+            this.btnSave = DesignerControls.Btn("btnSave", "保  存", 1000, 10, this.btnSave_Click);
+            this.btnClose = DesignerControls.Btn("btnClose", "退  出", 1080, 10, this.btnClose_Click);
             this.PanelCenter.Controls.AddRange(new System.Windows.Forms.Control[] { this.label1, this.label2, this.X_datSBQQ, this.label4, this.X_datSBQZ, this.label6,
                 this.label10, this.lblName, this.label8, this.label12, this.x_edtNSRSBH, this.x_edtCZRQ, this.btnPrint, this.btnSave, this.btnClose });
             // one caption row (行次, column numbers), then rows 1-10; columns 3, 8-11 and row 10 (J) are computed
-            this.PanelCenter.Controls.Add(Lbl("行次", 20, 150, 9F));
+            this.PanelCenter.Controls.Add(DesignerControls.Lbl("行次", 20, 150, 9F));
             for (int c = 1; c <= 11; c++)
-                this.PanelCenter.Controls.Add(Lbl(c.ToString(), 60 + (c - 1) * 100 + 45, 150, 9F));
+                this.PanelCenter.Controls.Add(DesignerControls.Lbl(c.ToString(), 60 + (c - 1) * 100 + 45, 150, 9F));
             for (int r = 0; r < 10; r++)
             {
-                this.PanelCenter.Controls.Add(Lbl((r + 1).ToString(), 25, 150 + (r + 1) * 22 + 3, 9F));
+                this.PanelCenter.Controls.Add(DesignerControls.Lbl((r + 1).ToString(), 25, 150 + (r + 1) * 22 + 3, 9F));
                 for (int c = 1; c <= 11; c++)
                 {
                     System.Reflection.FieldInfo f = GetType().GetField("x_edt" + "ABCDEFGHIJ"[r] + c, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                    System.Windows.Forms.TextBox t = Box(f.Name, 60 + (c - 1) * 100, 150 + (r + 1) * 22, r * 20 + c);
+                    System.Windows.Forms.TextBox t = DesignerControls.Box(f.Name, 60 + (c - 1) * 100, 150 + (r + 1) * 22, r * 20 + c, 100);
                     if (r == 9 || c == 3 || c >= 8)
                     {
                         t.ReadOnly = true;
@@ -81,50 +81,6 @@ namespace TaxCSYS.ReportA
             this.PanelCenter.ResumeLayout(false);
             this.PanelMain.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private System.Windows.Forms.Label Lbl(string text, int x, int y, float size, string name = "")
-        {
-            System.Windows.Forms.Label l = new System.Windows.Forms.Label();
-            l.AutoSize = true;
-            l.Name = name;
-            l.Font = new System.Drawing.Font("宋体", size);
-            l.Location = new System.Drawing.Point(x, y);
-            l.Text = text;
-            return l;
-        }
-
-        // a header box (tab 0: 纳税人识别号, 填报时间) or a money cell
-        private System.Windows.Forms.TextBox Box(string name, int x, int y, int tab)
-        {
-            System.Windows.Forms.TextBox t = new System.Windows.Forms.TextBox();
-            t.Location = new System.Drawing.Point(x, y);
-            t.Name = name;
-            if (tab == 0)
-            {
-                t.BackColor = System.Drawing.SystemColors.Control;
-                t.BorderStyle = System.Windows.Forms.BorderStyle.None;
-                t.Font = new System.Drawing.Font("宋体", 12F);
-                t.Size = new System.Drawing.Size(149, 19);
-                return t;
-            }
-            t.Size = new System.Drawing.Size(100, 21);
-            t.TabIndex = tab;
-            t.Tag = "money";
-            t.Text = "0.00";
-            t.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            return t;
-        }
-
-        private System.Windows.Forms.Button Btn(string name, string text, int x, int y, System.EventHandler click)
-        {
-            System.Windows.Forms.Button b = new System.Windows.Forms.Button();
-            b.Location = new System.Drawing.Point(x, y);
-            b.Name = name;
-            b.Size = new System.Drawing.Size(75, 23);
-            b.Text = text;
-            b.Click += click;
-            return b;
         }
     }
 }

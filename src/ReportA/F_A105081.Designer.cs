@@ -51,26 +51,26 @@ namespace TaxCSYS.ReportA
             this.PanelCenter.SuspendLayout();
             this.panel33.SuspendLayout();
             this.SuspendLayout();
-            this.label1 = Caption("固定资产加速折旧、扣除明细表", 420, 20, 21.75F);
-            this.label2 = Caption("税款所属期间：", 440, 60, 12F);
-            this.X_datR01SBQQ = Caption("2013-01-01", 560, 60, 12F);
-            this.label4 = Caption("至", 660, 60, 12F);
-            this.X_datR01SBQZ = Caption("2013-12-31", 690, 60, 12F);
+            this.label1 = DesignerControls.Lbl("固定资产加速折旧、扣除明细表", 420, 20, 21.75F);
+            this.label2 = DesignerControls.Lbl("税款所属期间：", 440, 60, 12F);
+            this.X_datR01SBQQ = DesignerControls.Lbl("2013-01-01", 560, 60, 12F);
+            this.label4 = DesignerControls.Lbl("至", 660, 60, 12F);
+            this.X_datR01SBQZ = DesignerControls.Lbl("2013-12-31", 690, 60, 12F);
             this.X_datR01SBQQ.Name = "X_datR01SBQQ";
             this.X_datR01SBQZ.Name = "X_datR01SBQZ";
-            this.label6 = Caption("纳税人识别号：", 20, 90, 12F);
-            this.label10 = Caption("纳税人名称：", 20, 115, 12F);
-            this.lblName = Caption("", 140, 115, 12F);
+            this.label6 = DesignerControls.Lbl("纳税人识别号：", 20, 90, 12F);
+            this.label10 = DesignerControls.Lbl("纳税人名称：", 20, 115, 12F);
+            this.lblName = DesignerControls.Lbl("", 140, 115, 12F);
             this.lblName.Name = "lblName";
-            this.label3 = Caption("填报时间：", 980, 90, 12F);
-            this.label12 = Caption("金额单位：元（列至角分）", 980, 115, 12F);
-            this.label13 = Caption("行业中类代码：", 20, 145, 12F);
-            this.label14 = Caption("第9行项目：", 560, 145, 12F);
-            this.x_edtR01NSRSBH = Header("x_edtR01NSRSBH", 140, 90);
-            this.x_edtR01CZRQ = Header("x_edtR01CZRQ", 1070, 90);
-            this.btnPrint = Button("btnPrint", "打  印", 1000, 10, this.btnPrint_Click);
-            this.btnSave = Button("btnSave", "保  存", 1080, 10, this.btnSave_Click);
-            this.btnClose = Button("btnClose", "退  出", 1160, 10, this.btnClose_Click);
+            this.label3 = DesignerControls.Lbl("填报时间：", 980, 90, 12F);
+            this.label12 = DesignerControls.Lbl("金额单位：元（列至角分）", 980, 115, 12F);
+            this.label13 = DesignerControls.Lbl("行业中类代码：", 20, 145, 12F);
+            this.label14 = DesignerControls.Lbl("第9行项目：", 560, 145, 12F);
+            this.x_edtR01NSRSBH = DesignerControls.Box("x_edtR01NSRSBH", 140, 90, 0);
+            this.x_edtR01CZRQ = DesignerControls.Box("x_edtR01CZRQ", 1070, 90, 0);
+            this.btnPrint = DesignerControls.Btn("btnPrint", "打  印", 1000, 10, this.btnPrint_Click);
+            this.btnSave = DesignerControls.Btn("btnSave", "保  存", 1080, 10, this.btnSave_Click);
+            this.btnClose = DesignerControls.Btn("btnClose", "退  出", 1160, 10, this.btnClose_Click);
             this.x_cbxR01S1.Location = new System.Drawing.Point(140, 142);
             this.x_cbxR01S1.Name = "x_cbxR01S1";
             this.x_cbxR01S1.Size = new System.Drawing.Size(380, 20);
@@ -97,13 +97,13 @@ namespace TaxCSYS.ReportA
             this.panel33.Location = new System.Drawing.Point(20, 175);
             this.panel33.Name = "panel33";
             this.panel33.Size = new System.Drawing.Size(40 + 18 * 66, 22 * 29);
-            this.panel33.Controls.Add(Caption("行次", 0, 3, 9F));
+            this.panel33.Controls.Add(DesignerControls.Lbl("行次", 0, 3, 9F));
             for (int d = 1; d <= 18; d++)
-                this.panel33.Controls.Add(Caption(d.ToString(), 40 + (d - 1) * 66 + 28, 3, 9F));
+                this.panel33.Controls.Add(DesignerControls.Lbl(d.ToString(), 40 + (d - 1) * 66 + 28, 3, 9F));
             int iTab = 1;
             for (int r = 1; r <= 28; r++)
             {
-                this.panel33.Controls.Add(Caption(r.ToString(), 5, r * 22 + 3, 9F));
+                this.panel33.Controls.Add(DesignerControls.Lbl(r.ToString(), 5, r * 22 + 3, 9F));
                 if (r == 15) continue;
                 int xh = r < 15 ? r : r - 1;
                 for (int d = 1; d <= 18; d++)
@@ -166,39 +166,6 @@ namespace TaxCSYS.ReportA
             this.PanelCenter.ResumeLayout(false);
             this.PanelMain.ResumeLayout(false);
             this.ResumeLayout(false);
-        }
-
-        private System.Windows.Forms.Label Caption(string text, int x, int y, float size)
-        {
-            System.Windows.Forms.Label l = new System.Windows.Forms.Label();
-            l.AutoSize = true;
-            l.Font = new System.Drawing.Font("宋体", size);
-            l.Location = new System.Drawing.Point(x, y);
-            l.Text = text;
-            return l;
-        }
-
-        private System.Windows.Forms.TextBox Header(string name, int x, int y)
-        {
-            System.Windows.Forms.TextBox t = new System.Windows.Forms.TextBox();
-            t.BackColor = System.Drawing.SystemColors.Control;
-            t.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            t.Font = new System.Drawing.Font("宋体", 12F);
-            t.Location = new System.Drawing.Point(x, y);
-            t.Name = name;
-            t.Size = new System.Drawing.Size(149, 19);
-            return t;
-        }
-
-        private System.Windows.Forms.Button Button(string name, string text, int x, int y, System.EventHandler click)
-        {
-            System.Windows.Forms.Button b = new System.Windows.Forms.Button();
-            b.Location = new System.Drawing.Point(x, y);
-            b.Name = name;
-            b.Size = new System.Drawing.Size(75, 23);
-            b.Text = text;
-            b.Click += click;
-            return b;
         }
     }
 }
