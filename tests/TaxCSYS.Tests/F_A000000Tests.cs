@@ -6,55 +6,6 @@ using Xunit;
 
 namespace TaxCSYS.Tests
 {
-    /// <summary>Finding controls, raising the events a user raises, and handling a dialog while an action runs.</summary>
-    static class Ui
-    {
-        public static T Find<T>(Control f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
-        public static void Raise(Control c, string onEvent, EventArgs e)
-        {
-            c.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-        }
-
-        /// <summary>Runs the action; the first visible T that opens meanwhile is handed to handle.</summary>
-        public static void OnDialog<T>(Action action, Action<T> handle) where T : Form
-        {
-            bool seen = false;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is T && f.Visible && !seen)
-                    {
-                        seen = true;
-                        timer.Stop();
-                        handle((T)f);
-                        break;
-                    }
-                }
-            };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); timer.Dispose(); }
-            Assert.True(seen, typeof(T).Name + " did not open");
-        }
-
-        public static string PrintedTable(Button btnPrint)
-        {
-            string table = null;
-            OnDialog<ReportP.F_Print>(() => btnPrint.PerformClick(), p => { table = p.sTableName; p.Close(); });
-            return table;
-        }
-
-        public static string Cell(string sql, string field)
-        {
-            return DataBaseCmd.GetFieldValue(sql, field);
-        }
-    }
-
     public class F_A000000Tests
     {
         const string Where = " from NSPG_A_A000000 where NSRLSH='T001'";

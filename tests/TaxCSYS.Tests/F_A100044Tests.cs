@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,32 +10,6 @@ namespace TaxCSYS.Tests
     /// </summary>
     public class F_A100044Tests
     {
-        static Form Open(string code)
-        {
-            // as the main window opens a period's table: F_<CODE> by reflection
-            Form f = (Form)Activator.CreateInstance(typeof(Public).Assembly.GetType("TaxCSYS.ReportA.F_" + code));
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static T Find<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
-        static void Raise(Control c, string on, EventArgs e)
-        {
-            typeof(Control).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-        }
-
-        static bool Type(TextBox t, char key)
-        {
-            var e = new KeyPressEventArgs(key);
-            Raise(t, "OnKeyPress", e);
-            return e.Handled;
-        }
-
         static string Cell(string code, string col)
         {
             return DataBaseCmd.OpenSQLdt("select " + col + " from NSPG_B_B" + code.Substring(1) + " where NSRLSH='T001' and PID=1").Rows[0][0].ToString();
@@ -70,12 +43,12 @@ namespace TaxCSYS.Tests
         {
             Fresh();
             DataBaseCmd.ExecSQL("update NSPG_B_B" + code.Substring(1) + " set D1=1234.5 where NSRLSH='T001'");
-            Form f = Open(code);
-            Assert.Equal("1,234.50", Find<TextBox>(f, "x_edtD1").Text);
-            Assert.Equal("测试公司", Find<Label>(f, "lblName").Text);
-            Assert.Equal("91420100T001", Find<TextBox>(f, "x_edtNSRSBH").Text);
-            Assert.Equal(SessionName.Sbnd + "-01-01", Find<Label>(f, "X_datSBQQ").Text);
-            Assert.Equal(SessionName.Sbnd + "-12-31", Find<Label>(f, "X_datSBQZ").Text);
+            Form f = Ui.Open(code);
+            Assert.Equal("1,234.50", Ui.Find<TextBox>(f, "x_edtD1").Text);
+            Assert.Equal("测试公司", Ui.Find<Label>(f, "lblName").Text);
+            Assert.Equal("91420100T001", Ui.Find<TextBox>(f, "x_edtNSRSBH").Text);
+            Assert.Equal(SessionName.Sbnd + "-01-01", Ui.Find<Label>(f, "X_datSBQQ").Text);
+            Assert.Equal(SessionName.Sbnd + "-12-31", Ui.Find<Label>(f, "X_datSBQZ").Text);
             f.Dispose();
         }
 
@@ -85,23 +58,23 @@ namespace TaxCSYS.Tests
         public void Edit_UpdatesTotals(string code, string inputs, string totals)
         {
             Fresh();
-            Form f = Open(code);
+            Form f = Ui.Open(code);
             string[] cells = inputs.Split(',');
             double[] values = { 100, 20, 30, 10, 4, 6 };
             for (int i = 0; i < cells.Length; i++)
-                Find<TextBox>(f, "x_edt" + cells[i]).Text = values[i].ToString();
+                Ui.Find<TextBox>(f, "x_edt" + cells[i]).Text = values[i].ToString();
             // 营业收入 100+20, 支出 30, 营业利润 90, 利润总额 90+10-4, 净利润 96-6
             string[] expected = { "120.00", "30.00", "90.00", "96.00", "90.00" };
             string[] sums = totals.Split(',');
             for (int i = 0; i < sums.Length; i++)
             {
-                Assert.Equal(expected[i], Find<TextBox>(f, "x_edt" + sums[i]).Text);
-                Assert.True(Find<TextBox>(f, "x_edt" + sums[i]).ReadOnly);
+                Assert.Equal(expected[i], Ui.Find<TextBox>(f, "x_edt" + sums[i]).Text);
+                Assert.True(Ui.Find<TextBox>(f, "x_edt" + sums[i]).ReadOnly);
             }
-            Find<TextBox>(f, "x_edtE" + cells[0].Substring(1)).Text = "7";
-            Assert.Equal("7.00", Find<TextBox>(f, "x_edtE1").Text);
+            Ui.Find<TextBox>(f, "x_edtE" + cells[0].Substring(1)).Text = "7";
+            Assert.Equal("7.00", Ui.Find<TextBox>(f, "x_edtE1").Text);
             // text that is no number is refused with the form's message
-            var msgs = TestDb.AnswerMessages(() => Find<TextBox>(f, "x_edt" + cells[1]).Text = "1x");
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<TextBox>(f, "x_edt" + cells[1]).Text = "1x");
             Assert.Equal(new[] { "输入格式有误，请重新输入！" }, msgs);
             f.Dispose();
         }
@@ -116,22 +89,22 @@ namespace TaxCSYS.Tests
         public void Edit_CellsFilterKeysAndFormatAmounts(string code)
         {
             Fresh();
-            Form f = Open(code);
+            Form f = Ui.Open(code);
             int n = 0;
-            foreach (Control c in Find<Panel>(f, "PanelCenter").Controls)
+            foreach (Control c in Ui.Find<Panel>(f, "PanelCenter").Controls)
             {
                 TextBox t = c as TextBox;
                 if (t == null || !(t.Name.StartsWith("x_edtD") || t.Name.StartsWith("x_edtE")) || t.ReadOnly)
                     continue;
                 Assert.Equal("money", t.Tag);
-                Assert.True(Type(t, 'a'), t.Name);
-                Assert.False(Type(t, '7'), t.Name);
+                Assert.True(Ui.Type(t, 'a'), t.Name);
+                Assert.False(Ui.Type(t, '7'), t.Name);
                 n++;
             }
             Assert.True(n > 0);
-            TextBox d1 = Find<TextBox>(f, Input(code));
+            TextBox d1 = Ui.Find<TextBox>(f, Input(code));
             d1.Text = "1234.5";
-            Raise(d1, "OnLeave", EventArgs.Empty);
+            Ui.Raise(d1, "OnLeave", EventArgs.Empty);
             Assert.Equal("1,234.50", d1.Text);
             f.Dispose();
         }
@@ -146,10 +119,10 @@ namespace TaxCSYS.Tests
         public void Save_WritesCellsAndMarksTableFilled(string code, string last)
         {
             Fresh();
-            Form f = Open(code);
-            Find<TextBox>(f, Input(code)).Text = "100";
-            Find<TextBox>(f, "x_edt" + last).Text = "7,000.25";
-            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Form f = Ui.Open(code);
+            Ui.Find<TextBox>(f, Input(code)).Text = "100";
+            Ui.Find<TextBox>(f, "x_edt" + last).Text = "7,000.25";
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
             Assert.Equal(new[] { "保存成功！" }, msgs);
             if (Input(code) != "x_edt" + last)
                 Assert.Equal(100.0, double.Parse(Cell(code, Input(code).Substring(5))));
@@ -165,9 +138,9 @@ namespace TaxCSYS.Tests
         {
             Fresh();
             Public.InitTableRow("NSPG_B_B100044", "T001", "91420100T001", SessionName.Sbqq, SessionName.Sbqz, SessionName.Sbnd, "2");
-            Form f = Open("A100044");
-            Find<TextBox>(f, "x_edtD2").Text = "100";
-            TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Form f = Ui.Open("A100044");
+            Ui.Find<TextBox>(f, "x_edtD2").Text = "100";
+            TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
             Assert.Equal(100.0, double.Parse(Cell("A100044", "D2")));
             Assert.Equal("0", DataBaseCmd.GetFieldValue("select D2 from NSPG_B_B100044 where NSRLSH='T001' and PID=2", "D2"));
             f.Dispose();
@@ -183,15 +156,15 @@ namespace TaxCSYS.Tests
         public void Close_AfterChangeAsksToSave(string code)
         {
             Fresh();
-            Form f = Open(code);
-            TextBox t = Find<TextBox>(f, Input(code));
-            Type(t, '9');
+            Form f = Ui.Open(code);
+            TextBox t = Ui.Find<TextBox>(f, Input(code));
+            Ui.Type(t, '9');
             t.Text = "9";
-            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnClose").PerformClick(), DialogResult.Yes);
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick(), DialogResult.Yes);
             Assert.Equal(new[] { "数据已修改，是否保存？", "保存成功！" }, msgs);
             Assert.True(f.Visible);
             Assert.Equal(9.0, double.Parse(Cell(code, t.Name.Substring(5))));
-            msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnClose").PerformClick());
+            msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick());
             Assert.Empty(msgs);
             Assert.True(f.IsDisposed);
         }
@@ -208,11 +181,11 @@ namespace TaxCSYS.Tests
             Fresh();
             DataBaseCmd.ExecSQL("update SYS_USER set PRINTRADOM='R1' where NSRLSH='T001'");
             Public.SetSessionName("T001");
-            Form f = Open(code);
-            Assert.False(Find<Button>(f, "btnSave").Enabled);
-            Assert.True(Find<TextBox>(f, "x_edtNSRSBH").ReadOnly);
-            Type(Find<TextBox>(f, "x_edtD1"), '9');
-            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnClose").PerformClick());
+            Form f = Ui.Open(code);
+            Assert.False(Ui.Find<Button>(f, "btnSave").Enabled);
+            Assert.True(Ui.Find<TextBox>(f, "x_edtNSRSBH").ReadOnly);
+            Ui.Type(Ui.Find<TextBox>(f, "x_edtD1"), '9');
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick());
             Assert.Empty(msgs);
             Assert.True(f.IsDisposed);
         }
@@ -227,7 +200,7 @@ namespace TaxCSYS.Tests
         public void Print_OpensF_PrintForTheTable(string code)
         {
             Fresh();
-            Form f = Open(code);
+            Form f = Ui.Open(code);
             string shown = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -243,7 +216,7 @@ namespace TaxCSYS.Tests
                 }
             };
             timer.Start();
-            Find<Button>(f, "btnPrint").PerformClick();
+            Ui.Find<Button>(f, "btnPrint").PerformClick();
             timer.Stop();
             timer.Dispose();
             Assert.Equal("NSPG_B_B" + code.Substring(1), shown);

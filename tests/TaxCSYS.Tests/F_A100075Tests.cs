@@ -16,41 +16,23 @@ namespace TaxCSYS.Tests
         {
             TestDb.Fresh();
             TestDb.SeedTaxpayer(Nsrlsh);
-            return Show(code);
-        }
-
-        // as the main window opens the form of a SYS_TABLE row
-        static Form Show(string code)
-        {
-            Form f = (Form)Activator.CreateInstance(typeof(Public).Assembly.GetType("TaxCSYS.ReportA.F_" + code));
-            f.Show();
-            return f;
-        }
-
-        static T Get<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
-        static void Raise(Control c, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { e });
+            return Ui.Open(code);
         }
 
         // focus, keys (those the KeyPress handler lets through land in the box), then leave
         static void Type(Form f, string cell, string keys)
         {
-            TextBox t = Get<TextBox>(f, cell);
-            Raise(t, "OnEnter", EventArgs.Empty);
+            TextBox t = Ui.Find<TextBox>(f, cell);
+            Ui.Raise(t, "OnEnter", EventArgs.Empty);
             t.Text = "";
             foreach (char c in keys)
             {
                 KeyPressEventArgs e = new KeyPressEventArgs(c);
-                Raise(t, "OnKeyPress", e);
+                Ui.Raise(t, "OnKeyPress", e);
                 if (!e.Handled)
                     t.Text += e.KeyChar;
             }
-            Raise(t, "OnLeave", EventArgs.Empty);
+            Ui.Raise(t, "OnLeave", EventArgs.Empty);
         }
 
         static string Table(string code)
@@ -77,16 +59,16 @@ namespace TaxCSYS.Tests
             TestDb.SeedTaxpayer(Nsrlsh);
             DataBaseCmd.ExecSQL("update " + Table(code) + " set D1=1234.5 where XH=6");
             DataBaseCmd.ExecSQL("update " + Table(code) + " set D14=-20 where XH=34");
-            using (Form f = Show(code))
+            using (Form f = Ui.Open(code))
             {
-                Assert.Equal("1,234.50", Get<TextBox>(f, "x_edtR06D1").Text);
-                Assert.Equal("-20.00", Get<TextBox>(f, "x_edtR34D14").Text);
-                Assert.Equal("0.00", Get<TextBox>(f, "x_edtR07D1").Text);
-                Assert.Equal("测试公司", Get<Label>(f, "lblName").Text);
-                Assert.Equal("91420100" + Nsrlsh, Get<TextBox>(f, "x_edtR01NSRSBH").Text);
-                Assert.Equal(SessionName.Sbnd + "-01-01", Get<Label>(f, "X_datR01SBQQ").Text);
-                Assert.Equal(SessionName.Sbnd + "-12-31", Get<Label>(f, "X_datR01SBQZ").Text);
-                Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Get<TextBox>(f, "x_edtR01CZRQ").Text);
+                Assert.Equal("1,234.50", Ui.Find<TextBox>(f, "x_edtR06D1").Text);
+                Assert.Equal("-20.00", Ui.Find<TextBox>(f, "x_edtR34D14").Text);
+                Assert.Equal("0.00", Ui.Find<TextBox>(f, "x_edtR07D1").Text);
+                Assert.Equal("测试公司", Ui.Find<Label>(f, "lblName").Text);
+                Assert.Equal("91420100" + Nsrlsh, Ui.Find<TextBox>(f, "x_edtR01NSRSBH").Text);
+                Assert.Equal(SessionName.Sbnd + "-01-01", Ui.Find<Label>(f, "X_datR01SBQQ").Text);
+                Assert.Equal(SessionName.Sbnd + "-12-31", Ui.Find<Label>(f, "X_datR01SBQZ").Text);
+                Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Ui.Find<TextBox>(f, "x_edtR01CZRQ").Text);
             }
         }
 
@@ -100,14 +82,14 @@ namespace TaxCSYS.Tests
                 Type(f, "x_edtR06D1", "1000");
                 Type(f, "x_edtR07D1", "２５０。5");   // full-width digits and 。 become 250.5
                 Type(f, "x_edtR17D1", "-1-0a");      // one minus only, letters dropped
-                Assert.Equal("1,000.00", Get<TextBox>(f, "x_edtR06D1").Text);
-                Assert.Equal("250.50", Get<TextBox>(f, "x_edtR07D1").Text);
-                Assert.Equal("-10.00", Get<TextBox>(f, "x_edtR17D1").Text);
-                Assert.Equal("1,240.50", Get<TextBox>(f, "x_edtR18D1").Text);
+                Assert.Equal("1,000.00", Ui.Find<TextBox>(f, "x_edtR06D1").Text);
+                Assert.Equal("250.50", Ui.Find<TextBox>(f, "x_edtR07D1").Text);
+                Assert.Equal("-10.00", Ui.Find<TextBox>(f, "x_edtR17D1").Text);
+                Assert.Equal("1,240.50", Ui.Find<TextBox>(f, "x_edtR18D1").Text);
                 Type(f, "x_edtR16D13", "7");
-                Assert.Equal("7.00", Get<TextBox>(f, "x_edtR18D13").Text);
+                Assert.Equal("7.00", Ui.Find<TextBox>(f, "x_edtR18D13").Text);
                 Type(f, "x_edtR08D1", "x");
-                Assert.Equal("0.00", Get<TextBox>(f, "x_edtR08D1").Text);
+                Assert.Equal("0.00", Ui.Find<TextBox>(f, "x_edtR08D1").Text);
             }
         }
 
@@ -120,7 +102,7 @@ namespace TaxCSYS.Tests
             {
                 Type(f, "x_edtR06D1", "1000");
                 Type(f, "x_edtR34D14", "-7.25");
-                var said = TestDb.AnswerMessages(() => Get<Button>(f, "btnSave").PerformClick());
+                var said = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
                 Assert.Equal(new[] { "保存成功！" }, said);
                 Assert.Equal(1000.0, double.Parse(Cell(code, 6, "D1")));
                 Assert.Equal(1000.0, double.Parse(Cell(code, 18, "D1")));
@@ -139,10 +121,10 @@ namespace TaxCSYS.Tests
             TestDb.Fresh();
             TestDb.SeedTaxpayer(Nsrlsh);
             DataBaseCmd.ExecSQL("delete from " + Table(code));
-            using (Form f = Show(code))
+            using (Form f = Ui.Open(code))
             {
                 Type(f, "x_edtR06D1", "1000");
-                var said = TestDb.AnswerMessages(() => Get<Button>(f, "btnSave").PerformClick());
+                var said = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
                 Assert.Equal(new[] { "没有查到对应的更新记录！" }, said);
                 Assert.NotEqual("1", IsFill(code));
             }
@@ -156,19 +138,19 @@ namespace TaxCSYS.Tests
             using (Form f = Open(code))
             {
                 Type(f, "x_edtR28D9", "5");
-                var said = TestDb.AnswerMessages(() => Get<Button>(f, "btnClose").PerformClick(), DialogResult.No);
+                var said = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick(), DialogResult.No);
                 Assert.Equal(new[] { "数据已修改，是否保存？" }, said);
                 Assert.False(f.Visible);
                 Assert.Equal(0.0, double.Parse(Cell(code, 28, "D9")));
             }
-            using (Form f = Show(code))
+            using (Form f = Ui.Open(code))
             {
                 Type(f, "x_edtR28D9", "5");
-                var said = TestDb.AnswerMessages(() => Get<Button>(f, "btnClose").PerformClick(), DialogResult.Yes);
+                var said = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick(), DialogResult.Yes);
                 Assert.Equal(new[] { "数据已修改，是否保存？", "保存成功！" }, said);
                 Assert.True(f.Visible);
                 Assert.Equal(5.0, double.Parse(Cell(code, 28, "D9")));
-                said = TestDb.AnswerMessages(() => Get<Button>(f, "btnClose").PerformClick());
+                said = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick());
                 Assert.Empty(said);
                 Assert.False(f.Visible);
             }
@@ -183,11 +165,11 @@ namespace TaxCSYS.Tests
             TestDb.SeedTaxpayer(Nsrlsh);
             DataBaseCmd.ExecSQL("update SYS_USER set PRINTRADOM='8F3A' where NSRLSH='" + Nsrlsh + "'");
             Public.SetSessionName(Nsrlsh);
-            using (Form f = Show(code))
+            using (Form f = Ui.Open(code))
             {
-                Assert.False(Get<Button>(f, "btnSave").Enabled);
+                Assert.False(Ui.Find<Button>(f, "btnSave").Enabled);
                 Type(f, "x_edtR06D1", "5");
-                var said = TestDb.AnswerMessages(() => Get<Button>(f, "btnClose").PerformClick());
+                var said = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick());
                 Assert.Empty(said);
                 Assert.False(f.Visible);
             }
@@ -215,7 +197,7 @@ namespace TaxCSYS.Tests
                     }
                 };
                 timer.Start();
-                try { Get<Button>(f, "btnPrint").PerformClick(); } finally { timer.Dispose(); }
+                try { Ui.Find<Button>(f, "btnPrint").PerformClick(); } finally { timer.Dispose(); }
                 Assert.Equal(Table(code), printed);
             }
         }

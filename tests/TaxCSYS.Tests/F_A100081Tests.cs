@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -11,32 +10,6 @@ namespace TaxCSYS.Tests
     /// </summary>
     public class F_A100081Tests
     {
-        internal static Form Open(string code)
-        {
-            // as the main window opens a period's table: F_<CODE> by reflection
-            Form f = (Form)Activator.CreateInstance(typeof(Public).Assembly.GetType("TaxCSYS.ReportA.F_" + code));
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        internal static T Find<T>(Form f, string name) where T : Control
-        {
-            return (T)f.Controls.Find(name, true)[0];
-        }
-
-        internal static void Raise(Control c, string on, EventArgs e)
-        {
-            typeof(Control).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
-        }
-
-        static bool Type(TextBox t, char key)
-        {
-            var e = new KeyPressEventArgs(key);
-            Raise(t, "OnKeyPress", e);
-            return e.Handled;
-        }
-
         static string Table(string code)
         {
             return (code.StartsWith("A100") ? "NSPG_B_B" : "NSPG_A_A") + code.Substring(1);
@@ -64,7 +37,7 @@ namespace TaxCSYS.Tests
                 }
             };
             timer.Start();
-            Find<Button>(f, "btnPrint").PerformClick();
+            Ui.Find<Button>(f, "btnPrint").PerformClick();
             timer.Stop();
             timer.Dispose();
             return shown;
@@ -86,12 +59,12 @@ namespace TaxCSYS.Tests
         {
             Fresh();
             DataBaseCmd.ExecSQL("update " + Table(code) + " set " + col + "=1234.5 where NSRLSH='T001'");
-            Form f = Open(code);
-            Assert.Equal("1,234.50", Find<TextBox>(f, "x_edt" + col).Text);
-            Assert.Equal("测试公司", Find<Label>(f, "lblName").Text);
-            Assert.Equal("91420100T001", Find<TextBox>(f, "x_edtNSRSBH").Text);
-            Assert.Equal(SessionName.Sbnd + "-01-01", Find<Label>(f, "X_datSBQQ").Text);
-            Assert.Equal(SessionName.Sbnd + "-12-31", Find<Label>(f, "X_datSBQZ").Text);
+            Form f = Ui.Open(code);
+            Assert.Equal("1,234.50", Ui.Find<TextBox>(f, "x_edt" + col).Text);
+            Assert.Equal("测试公司", Ui.Find<Label>(f, "lblName").Text);
+            Assert.Equal("91420100T001", Ui.Find<TextBox>(f, "x_edtNSRSBH").Text);
+            Assert.Equal(SessionName.Sbnd + "-01-01", Ui.Find<Label>(f, "X_datSBQQ").Text);
+            Assert.Equal(SessionName.Sbnd + "-12-31", Ui.Find<Label>(f, "X_datSBQZ").Text);
             f.Dispose();
         }
 
@@ -104,17 +77,17 @@ namespace TaxCSYS.Tests
         public void Edit_UpdatesTotalsAndFiltersInput(string code, string col, string total, string other, string expected)
         {
             Fresh();
-            Form f = Open(code);
-            TextBox t = Find<TextBox>(f, "x_edt" + col);
-            Assert.True(Type(t, 'a'));
-            Assert.False(Type(t, '7'));
+            Form f = Ui.Open(code);
+            TextBox t = Ui.Find<TextBox>(f, "x_edt" + col);
+            Assert.True(Ui.Type(t, 'a'));
+            Assert.False(Ui.Type(t, '7'));
             t.Text = "200";
-            Raise(t, "OnLeave", EventArgs.Empty);
+            Ui.Raise(t, "OnLeave", EventArgs.Empty);
             Assert.Equal("200.00", t.Text);
             if (total != null)
             {
-                Assert.Equal(code == "A107050" ? "20.00" : "200.00", Find<TextBox>(f, total).Text);
-                Assert.Equal(expected, Find<TextBox>(f, other).Text);
+                Assert.Equal(code == "A107050" ? "20.00" : "200.00", Ui.Find<TextBox>(f, total).Text);
+                Assert.Equal(expected, Ui.Find<TextBox>(f, other).Text);
             }
             f.Dispose();
         }
@@ -128,9 +101,9 @@ namespace TaxCSYS.Tests
         public void Save_WritesCellsAndMarksTableFilled(string code, string col, string total, double expected)
         {
             Fresh();
-            Form f = Open(code);
-            Find<TextBox>(f, "x_edt" + col).Text = "200";
-            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Form f = Ui.Open(code);
+            Ui.Find<TextBox>(f, "x_edt" + col).Text = "200";
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
             Assert.Contains("保存成功！", msgs);
             Assert.Equal(200.0, double.Parse(Cell(code, col)));
             Assert.Equal(expected, double.Parse(Cell(code, total)));
@@ -147,9 +120,9 @@ namespace TaxCSYS.Tests
         public void Save_CheckRefusesAndSavesNothing(string code, string cell, string value, string message)
         {
             Fresh();
-            Form f = Open(code);
-            Find<TextBox>(f, cell).Text = value;
-            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Form f = Ui.Open(code);
+            Ui.Find<TextBox>(f, cell).Text = value;
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
             Assert.Equal(new[] { message }, msgs);
             Assert.Equal(0.0, double.Parse(Cell(code, cell.Substring(5))));
             Assert.NotEqual("1", IsFill(Table(code)));
@@ -165,16 +138,16 @@ namespace TaxCSYS.Tests
         public void Close_AfterChangeAsksToSave(string code, string col)
         {
             Fresh();
-            Form f = Open(code);
-            TextBox t = Find<TextBox>(f, "x_edt" + col);
-            Type(t, '9');
+            Form f = Ui.Open(code);
+            TextBox t = Ui.Find<TextBox>(f, "x_edt" + col);
+            Ui.Type(t, '9');
             t.Text = "9";
-            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnClose").PerformClick(), DialogResult.Yes);
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick(), DialogResult.Yes);
             Assert.Equal("数据已修改，是否保存？", msgs[0]);
             Assert.Contains("保存成功！", msgs);
             Assert.True(f.Visible);
             Assert.Equal(9.0, double.Parse(Cell(code, col)));
-            msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnClose").PerformClick());
+            msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick());
             Assert.Empty(msgs);
             Assert.True(f.IsDisposed);
         }
@@ -190,11 +163,11 @@ namespace TaxCSYS.Tests
             Fresh();
             DataBaseCmd.ExecSQL("update SYS_USER set PRINTRADOM='R1' where NSRLSH='T001'");
             Public.SetSessionName("T001");
-            Form f = Open(code);
-            Assert.False(Find<Button>(f, "btnSave").Enabled);
-            Assert.True(Find<TextBox>(f, "x_edtNSRSBH").ReadOnly);
-            Type(Find<TextBox>(f, "x_edt" + col), '9');
-            var msgs = TestDb.AnswerMessages(() => Find<Button>(f, "btnClose").PerformClick());
+            Form f = Ui.Open(code);
+            Assert.False(Ui.Find<Button>(f, "btnSave").Enabled);
+            Assert.True(Ui.Find<TextBox>(f, "x_edtNSRSBH").ReadOnly);
+            Ui.Type(Ui.Find<TextBox>(f, "x_edt" + col), '9');
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick());
             Assert.Empty(msgs);
             Assert.True(f.IsDisposed);
         }
@@ -208,7 +181,7 @@ namespace TaxCSYS.Tests
         public void Print_OpensF_PrintForTheTable(string code)
         {
             Fresh();
-            Form f = Open(code);
+            Form f = Ui.Open(code);
             Assert.Equal(Table(code), Printed(f));
             f.Dispose();
         }
@@ -217,11 +190,11 @@ namespace TaxCSYS.Tests
         public void A107050_YearCellsKeepTheirYearWhenLeft()
         {
             Fresh();
-            Form f = Open("A107050");
-            TextBox t = Find<TextBox>(f, "x_edtB1");
-            Raise(t, "OnLeave", EventArgs.Empty);
+            Form f = Ui.Open("A107050");
+            TextBox t = Ui.Find<TextBox>(f, "x_edtB1");
+            Ui.Raise(t, "OnLeave", EventArgs.Empty);
             Assert.Equal((int.Parse(SessionName.Sbnd) - 4).ToString(), t.Text);
-            TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
             Assert.Equal(t.Text, Cell("A107050", "B1"));
             f.Dispose();
         }
@@ -233,23 +206,23 @@ namespace TaxCSYS.Tests
             // a computed relief (row 1) offers 我要放弃
             DataBaseCmd.ExecSQL("update NSPG_A_A107040 set D1=3000 where NSRLSH='T001'");
             DataBaseCmd.ExecSQL("update NSPG_A_A101010 set D1=200000 where NSRLSH='T001'");
-            Form f = Open("A107040");
-            Assert.True(Find<Button>(f, "btnCancel").Visible);
-            Assert.False(Find<Button>(f, "btnGet").Visible);
-            Find<Button>(f, "btnCancel").PerformClick();
-            Assert.Equal("0.00", Find<TextBox>(f, "x_edtD1").Text);
-            Assert.True(Find<ComboBox>(f, "x_cbxS2").Visible);
-            TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Form f = Ui.Open("A107040");
+            Assert.True(Ui.Find<Button>(f, "btnCancel").Visible);
+            Assert.False(Ui.Find<Button>(f, "btnGet").Visible);
+            Ui.Find<Button>(f, "btnCancel").PerformClick();
+            Assert.Equal("0.00", Ui.Find<TextBox>(f, "x_edtD1").Text);
+            Assert.True(Ui.Find<ComboBox>(f, "x_cbxS2").Visible);
+            TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
             Assert.Equal("与高新技术优惠税率冲突", Cell("A107040", "S2"));
             Assert.Equal(0.0, double.Parse(Cell("A107040", "D1")));
             f.Dispose();
             // reopened: the stored reason is told and 我要享受 offered
-            var msgs = TestDb.AnswerMessages(() => f = Open("A107040"));
+            var msgs = TestDb.AnswerMessages(() => f = Ui.Open("A107040"));
             Assert.Equal(new[] { "您已放弃了小型微利企业减免政策！请确认是否放弃或享受！" }, msgs);
-            Assert.True(Find<Button>(f, "btnGet").Visible);
-            Find<Button>(f, "btnGet").PerformClick();
-            Assert.False(Find<ComboBox>(f, "x_cbxS2").Visible);
-            TestDb.AnswerMessages(() => Find<Button>(f, "btnSave").PerformClick());
+            Assert.True(Ui.Find<Button>(f, "btnGet").Visible);
+            Ui.Find<Button>(f, "btnGet").PerformClick();
+            Assert.False(Ui.Find<ComboBox>(f, "x_cbxS2").Visible);
+            TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
             Assert.Equal("", Cell("A107040", "S2"));
             // the save's TableFormula computes the relief again: 200000 x 15%
             Assert.Equal(30000.0, double.Parse(Cell("A107040", "D1")));

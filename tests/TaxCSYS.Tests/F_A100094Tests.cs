@@ -13,17 +13,17 @@ namespace TaxCSYS.Tests
         {
             TestDb.Fresh();
             TestDb.SeedTaxpayer();
-            return F_A100081Tests.Open("A100094");
+            return Ui.Open("A100094");
         }
 
         static DataGridView Grid(Form f)
         {
-            return F_A100081Tests.Find<DataGridView>(f, "dataGridView1");
+            return Ui.Find<DataGridView>(f, "dataGridView1");
         }
 
         static Button Btn(Form f, string name)
         {
-            return F_A100081Tests.Find<Button>(f, name);
+            return Ui.Find<Button>(f, name);
         }
 
         // types a value into a grid cell as the user ends an edit there
@@ -60,16 +60,16 @@ namespace TaxCSYS.Tests
             TestDb.SeedTaxpayer();
             DataBaseCmd.ExecSQL("insert into NSPG_B_B100094(NSRLSH,NIANDU,PID,XH,XMMC,HJHBZ,D2,zyywsr,SBQZ) values('T001','" + SessionName.Sbnd + "',1,1,'一期','N',1234.5,8000,'" + SessionName.Sbqz + "')");
             DataBaseCmd.ExecSQL("insert into NSPG_B_B100094(NSRLSH,NIANDU,PID,XH,XMMC,HJHBZ,D2,zyywsr,SBQZ) values('T001','" + SessionName.Sbnd + "',1,999,'合计','Y',1234.5,8000,'" + SessionName.Sbqz + "')");
-            Form f = F_A100081Tests.Open("A100094");
+            Form f = Ui.Open("A100094");
             DataGridView g = Grid(f);
             Assert.Equal(3, g.ColumnCount);
             Assert.Equal("一期", g.Rows[0].Cells[1].Value);
             Assert.Equal("1,234.50", g.Rows[2].Cells[1].Value);
             Assert.Equal("合计", g.Columns[2].Name);
-            Assert.Equal("8,000.00", F_A100081Tests.Find<TextBox>(f, "x_edtzyywsr").Text);
-            Assert.Equal(SessionName.Sbnd, F_A100081Tests.Find<ComboBox>(f, "cboYear").Text);
-            Assert.Equal("测试公司", F_A100081Tests.Find<Label>(f, "lblName").Text);
-            Assert.Equal("91420100T001", F_A100081Tests.Find<TextBox>(f, "x_edtNSRSBH").Text);
+            Assert.Equal("8,000.00", Ui.Find<TextBox>(f, "x_edtzyywsr").Text);
+            Assert.Equal(SessionName.Sbnd, Ui.Find<ComboBox>(f, "cboYear").Text);
+            Assert.Equal("测试公司", Ui.Find<Label>(f, "lblName").Text);
+            Assert.Equal("91420100T001", Ui.Find<TextBox>(f, "x_edtNSRSBH").Text);
             f.Dispose();
         }
 
@@ -114,7 +114,7 @@ namespace TaxCSYS.Tests
         public void Save_WritesEveryProjectAndTheTotal()
         {
             Form f = TwoProjects();
-            F_A100081Tests.Find<TextBox>(f, "x_edtzyywsr").Text = "9000";
+            Ui.Find<TextBox>(f, "x_edtzyywsr").Text = "9000";
             var msgs = TestDb.AnswerMessages(() => Btn(f, "btnSave").PerformClick());
             Assert.Equal(new[] { "保存成功！" }, msgs);
             DataTable t = Rows();
@@ -183,7 +183,7 @@ namespace TaxCSYS.Tests
             // a 清算 table: locked by PRINTRADOM1
             DataBaseCmd.ExecSQL("update SYS_USER set PRINTRADOM1='R1' where NSRLSH='T001'");
             Public.SetSessionName("T001");
-            Form f = F_A100081Tests.Open("A100094");
+            Form f = Ui.Open("A100094");
             Assert.False(Btn(f, "btnSave").Enabled);
             Assert.False(Btn(f, "btnAdd").Enabled);
             Assert.False(Btn(f, "btnDelete").Enabled);

@@ -9,11 +9,6 @@ namespace TaxCSYS.Tests
     /// </summary>
     public class MainWindowTests
     {
-        internal static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void ChoosingTaxpayerAndPeriodListsThePeriodsTables()
         {
@@ -22,7 +17,7 @@ namespace TaxCSYS.Tests
             SessionName.Nsrlsh = "";
             var main = new F_Main();
             main.Show();
-            ListView users = Find<ListView>(main, "lvwUser"), periods = Find<ListView>(main, "lvwPeriod"), tables = Find<ListView>(main, "lvwTable");
+            ListView users = Ui.Find<ListView>(main, "lvwUser"), periods = Ui.Find<ListView>(main, "lvwPeriod"), tables = Ui.Find<ListView>(main, "lvwTable");
 
             users.Items[0].Selected = true;
             periods.Items[0].Selected = true;

@@ -45,7 +45,7 @@ namespace TaxCSYS.Tests
 
         static T C<T>(Form form, string name) where T : Control
         {
-            return MainWindowTests.Find<T>(form, name);
+            return Ui.Find<T>(form, name);
         }
 
         /// <summary>Runs act on the first shown dialog of type T while the caller's modal loop runs.</summary>

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -82,6 +83,72 @@ namespace TaxCSYS.Tests
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
             return seen;
+        }
+    }
+
+    /// <summary>Finding controls, raising the events a user raises, and handling a dialog while an action runs.</summary>
+    static class Ui
+    {
+        public static T Find<T>(Control f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true)[0];
+        }
+
+        public static void Raise(Control c, string onEvent, EventArgs e)
+        {
+            c.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+        }
+
+        /// <summary>Opens a period's table as the main window does: F_&lt;CODE&gt; by reflection.</summary>
+        public static Form Open(string code)
+        {
+            Form f = (Form)Activator.CreateInstance(typeof(Public).Assembly.GetType("TaxCSYS.ReportA.F_" + code));
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        /// <summary>Presses a key in the box; true where its KeyPress handler refused it.</summary>
+        public static bool Type(TextBox t, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            Raise(t, "OnKeyPress", e);
+            return e.Handled;
+        }
+
+        /// <summary>Runs the action; the first visible T that opens meanwhile is handed to handle.</summary>
+        public static void OnDialog<T>(Action action, Action<T> handle) where T : Form
+        {
+            bool seen = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible && !seen)
+                    {
+                        seen = true;
+                        timer.Stop();
+                        handle((T)f);
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            Assert.True(seen, typeof(T).Name + " did not open");
+        }
+
+        public static string PrintedTable(Button btnPrint)
+        {
+            string table = null;
+            OnDialog<ReportP.F_Print>(() => btnPrint.PerformClick(), p => { table = p.sTableName; p.Close(); });
+            return table;
+        }
+
+        public static string Cell(string sql, string field)
+        {
+            return DataBaseCmd.GetFieldValue(sql, field);
         }
     }
 }
