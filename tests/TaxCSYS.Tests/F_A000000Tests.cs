@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using TaxCSYS.ReportA;
 using Xunit;
