@@ -44,9 +44,9 @@ namespace TaxCSYS
 
             //////////////////////////////////////////////////////////////////////////////
             //A105080表第10列和11列的累计亏损额同步00表第31行的累计亏损额和捐赠支出纳税调整金额
-            sql = "UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET  A.A31=B.D2,A.B31=B.D5+B.D6,A.C31=B.D9 " + wherestr1 + " AND B.D9>=0 AND B.XH=27";
+            sql = "UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET  A.A31=B.D2,A.B31=B.D5+B.D6,A.C31=B.D9,A.D31=0 " + wherestr1 + " AND B.D9>=0 AND B.XH=27";
             DataBaseCmd.ExecSQL(sql);
-            sql = "UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET   A.A31=B.D2,A.B31=B.D5+B.D6,A.D31=abs(B.D9) " + wherestr1 + " AND B.D9<0 AND B.XH=27";
+            sql = "UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET   A.A31=B.D2,A.B31=B.D5+B.D6,A.C31=0,A.D31=abs(B.D9) " + wherestr1 + " AND B.D9<0 AND B.XH=27";
             DataBaseCmd.ExecSQL(sql);
             //A105090表第14行的纳税调整金额同步00表33行累计境外所得抵免额
             sql = "UPDATE NSPG_A_A105090 SET A14=A1+A9,B14=B1+B9,C14=C1+C9" + wherestr3;

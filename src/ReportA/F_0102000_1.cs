@@ -51,13 +51,13 @@ namespace TaxCSYS.ReportA
         {
             this.InitNianDu();
             this.tbNSRMC.Text = SessionName.Nsrmc;
-            // In Edit mode the year cannot change, since the year and NSRLSH pick the period row
-            // that SetControlValue loads.
+            // In Edit mode the year cannot change, since the year, NSRLSH and the chosen PID pick the
+            // period row that SetControlValue loads.
             if (this.sMethod == "Edit")
             {
                 this.x_cbxNIANDU.Enabled = false;
                 this.x_cbxNIANDU.BackColor = Color.LightGray;
-                Public.SetControlValue("NIANDU", "select * from " + this.sTableName + " where NSRLSH='" + SessionName.Nsrlsh + "' and NIANDU='" + this.sSelectedNIANDU + "'", this);
+                Public.SetControlValue("NIANDU", "select * from " + this.sTableName + " where NSRLSH='" + SessionName.Nsrlsh + "' and NIANDU='" + this.sSelectedNIANDU + "' and PID=" + SessionName.PID, this);
                 this.x_dtpSBQQ.Enabled = false;
                 this.x_dtpSBQZ.Enabled = false;
             }

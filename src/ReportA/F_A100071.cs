@@ -345,7 +345,43 @@ namespace TaxCSYS.ReportA
 
         private void x_edtD1_TextChanged(object sender, EventArgs e)
         {
-            // as in the sibling sheets (F_A100064): no totals are computed here
+            try
+            {
+                TextBox box = (TextBox) sender;
+                // An empty box or a lone "-" (a negative number being begun) is skipped; any other
+                // text that will not parse drops into the catch and shows the format message.
+                if (box.Text != "")
+                {
+                    if ((box.Text.Length != 1) || (box.Text[0] != '-'))
+                    {
+                        // The yellow cells: rows 3, 12, 26 and 32 add their detail lines, row 25 is
+                        // row 26 plus row 31, and the year-end rows 9, 22, 47 and 52 are the opening
+                        // balance plus the increase less the decrease. Column E repeats column D.
+                        this.x_edtD3.Text = (((double.Parse(this.x_edtD4.Text) + double.Parse(this.x_edtD5.Text)) + double.Parse(this.x_edtD6.Text)) + double.Parse(this.x_edtD7.Text)).ToString("#,##0.00");
+                        this.x_edtD9.Text = ((double.Parse(this.x_edtD2.Text) + double.Parse(this.x_edtD3.Text)) - double.Parse(this.x_edtD8.Text)).ToString("#,##0.00");
+                        this.x_edtD12.Text = ((((((double.Parse(this.x_edtD13.Text) + double.Parse(this.x_edtD14.Text)) + double.Parse(this.x_edtD15.Text)) + double.Parse(this.x_edtD16.Text)) + double.Parse(this.x_edtD17.Text)) + double.Parse(this.x_edtD18.Text)) + double.Parse(this.x_edtD19.Text)).ToString("#,##0.00");
+                        this.x_edtD22.Text = ((double.Parse(this.x_edtD11.Text) + double.Parse(this.x_edtD12.Text)) - double.Parse(this.x_edtD20.Text)).ToString("#,##0.00");
+                        this.x_edtD26.Text = (((double.Parse(this.x_edtD27.Text) + double.Parse(this.x_edtD28.Text)) + double.Parse(this.x_edtD29.Text)) + double.Parse(this.x_edtD30.Text)).ToString("#,##0.00");
+                        this.x_edtD25.Text = (double.Parse(this.x_edtD26.Text) + double.Parse(this.x_edtD31.Text)).ToString("#,##0.00");
+                        this.x_edtD32.Text = (((double.Parse(this.x_edtD33.Text) + double.Parse(this.x_edtD34.Text)) + double.Parse(this.x_edtD35.Text)) + double.Parse(this.x_edtD36.Text)).ToString("#,##0.00");
+                        this.x_edtD47.Text = ((double.Parse(this.x_edtD42.Text) + double.Parse(this.x_edtD43.Text)) - double.Parse(this.x_edtD45.Text)).ToString("#,##0.00");
+                        this.x_edtD52.Text = ((double.Parse(this.x_edtD49.Text) + double.Parse(this.x_edtD50.Text)) - double.Parse(this.x_edtD51.Text)).ToString("#,##0.00");
+                        this.x_edtE3.Text = (((double.Parse(this.x_edtE4.Text) + double.Parse(this.x_edtE5.Text)) + double.Parse(this.x_edtE6.Text)) + double.Parse(this.x_edtE7.Text)).ToString("#,##0.00");
+                        this.x_edtE9.Text = ((double.Parse(this.x_edtE2.Text) + double.Parse(this.x_edtE3.Text)) - double.Parse(this.x_edtE8.Text)).ToString("#,##0.00");
+                        this.x_edtE12.Text = ((((((double.Parse(this.x_edtE13.Text) + double.Parse(this.x_edtE14.Text)) + double.Parse(this.x_edtE15.Text)) + double.Parse(this.x_edtE16.Text)) + double.Parse(this.x_edtE17.Text)) + double.Parse(this.x_edtE18.Text)) + double.Parse(this.x_edtE19.Text)).ToString("#,##0.00");
+                        this.x_edtE22.Text = ((double.Parse(this.x_edtE11.Text) + double.Parse(this.x_edtE12.Text)) - double.Parse(this.x_edtE20.Text)).ToString("#,##0.00");
+                        this.x_edtE26.Text = (((double.Parse(this.x_edtE27.Text) + double.Parse(this.x_edtE28.Text)) + double.Parse(this.x_edtE29.Text)) + double.Parse(this.x_edtE30.Text)).ToString("#,##0.00");
+                        this.x_edtE25.Text = (double.Parse(this.x_edtE26.Text) + double.Parse(this.x_edtE31.Text)).ToString("#,##0.00");
+                        this.x_edtE32.Text = (((double.Parse(this.x_edtE33.Text) + double.Parse(this.x_edtE34.Text)) + double.Parse(this.x_edtE35.Text)) + double.Parse(this.x_edtE36.Text)).ToString("#,##0.00");
+                        this.x_edtE47.Text = ((double.Parse(this.x_edtE42.Text) + double.Parse(this.x_edtE43.Text)) - double.Parse(this.x_edtE45.Text)).ToString("#,##0.00");
+                        this.x_edtE52.Text = ((double.Parse(this.x_edtE49.Text) + double.Parse(this.x_edtE50.Text)) - double.Parse(this.x_edtE51.Text)).ToString("#,##0.00");
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("输入格式有误，请重新输入！");
+            }
         }
 
         /// <summary>

@@ -74,9 +74,10 @@ namespace TaxCSYS.Tests
             Set("NSPG_A_A109000", "D11=-1234.567");
 
             // Public.3.cs:47 and :49: a joined update touches only rows its join and filter keep.
-            DataBaseCmd.ExecSQL("UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET  A.A31=B.D2,A.B31=B.D5+B.D6,A.C31=B.D9 " + wherestr1 + " AND B.D9>=0 AND B.XH=27");
-            DataBaseCmd.ExecSQL("UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET   A.A31=B.D2,A.B31=B.D5+B.D6,A.D31=abs(B.D9) " + wherestr1 + " AND B.D9<0 AND B.XH=27");
+            DataBaseCmd.ExecSQL("UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET  A.A31=B.D2,A.B31=B.D5+B.D6,A.C31=B.D9,A.D31=0 " + wherestr1 + " AND B.D9>=0 AND B.XH=27");
             Assert.Equal("7", Cell("NSPG_A_A105000", "C31"));
+            DataBaseCmd.ExecSQL("UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET   A.A31=B.D2,A.B31=B.D5+B.D6,A.C31=0,A.D31=abs(B.D9) " + wherestr1 + " AND B.D9<0 AND B.XH=27");
+            Assert.Equal("0", Cell("NSPG_A_A105000", "C31"));
             Assert.Equal("300", Cell("NSPG_A_A105000", "D31"));
             Assert.Equal("10", Cell("NSPG_A_A105000", "A31"));
 

@@ -6,7 +6,7 @@ namespace TaxCSYS.Tests
 {
     /// <summary>
     /// The single-row statements F_A100044, F_A100045 (利润表, with totals), F_A100059, F_A100064,
-    /// F_A100066 and F_A100071 (no totals): one row a period in NSPG_B_B&lt;code&gt;.
+    /// F_A100066 (no totals) and F_A100071 (yellow totals): one row a period in NSPG_B_B&lt;code&gt;.
     /// </summary>
     public class F_A100044Tests
     {
@@ -76,6 +76,29 @@ namespace TaxCSYS.Tests
             // text that is no number is refused with the form's message
             var msgs = TestDb.AnswerMessages(() => Ui.Find<TextBox>(f, "x_edt" + cells[1]).Text = "1x");
             Assert.Equal(new[] { "输入格式有误，请重新输入！" }, msgs);
+            f.Dispose();
+        }
+
+        [Fact]
+        public void Edit_A100071_ComputesItsYellowCellsAndSavesThem()
+        {
+            Fresh();
+            Form f = Ui.Open("A100071");
+            string[] cells = { "D2", "D4", "D5", "D8", "D28", "D31", "D49", "D50", "D51" };
+            double[] values = { 1000, 200, 50, 30, 10, 5, 100, 300, 40 };
+            for (int i = 0; i < cells.Length; i++)
+                Ui.Find<TextBox>(f, "x_edt" + cells[i]).Text = values[i].ToString();
+            // 3 = 4+5+6+7, 9 = 2+3-8, 26 = 27+…+30, 25 = 26+31, 52 = 49+50-51
+            string[] totals = { "D3", "D9", "D26", "D25", "D52" };
+            string[] expected = { "250.00", "1,220.00", "10.00", "15.00", "360.00" };
+            for (int i = 0; i < totals.Length; i++)
+                Assert.Equal(expected[i], Ui.Find<TextBox>(f, "x_edt" + totals[i]).Text);
+            Assert.Equal(new[] { "保存成功！" }, TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick()));
+            for (int i = 0; i < totals.Length; i++)
+                Assert.Equal(double.Parse(expected[i]), double.Parse(Cell("A100071", totals[i])));
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<TextBox>(f, "x_edtD4").Text = "1.2.3");
+            Assert.Equal(new[] { "输入格式有误，请重新输入！" }, msgs);
+            Assert.Equal("250.00", Ui.Find<TextBox>(f, "x_edtD3").Text);
             f.Dispose();
         }
 

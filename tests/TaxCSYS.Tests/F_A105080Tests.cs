@@ -112,6 +112,11 @@ namespace TaxCSYS.Tests
             f.Close();
         }
 
+        static string Main(string table, string col)
+        {
+            return DataBaseCmd.GetFieldValue("select " + col + " from " + table + " where NSRLSH='T001' and PID=1", col);
+        }
+
         [Fact]
         public void Save_writes_the_cells_and_the_ticked_reasons_which_reload_and_save_again()
         {
@@ -127,11 +132,17 @@ namespace TaxCSYS.Tests
             Assert.Equal("B折旧方法", G5Forms.Db(T, 2, "S1"));
             Assert.Equal("1", G5Forms.IsFill(T));
 
+            Assert.Equal("100,0", Main("NSPG_A_A105000", "C31") + "," + Main("NSPG_A_A105000", "D31"));
+
             var again = new F_A105080();
             again.Show();
             Assert.True(((CheckedListBox)G5Forms.C(again, "x_clbR02S1")).GetItemChecked(1));
+            // the adjustment turns negative: A105000 line 31 and the main table follow it
+            G5Forms.Type(again, "x_edtR02D5", "300");
             Assert.Contains("保存成功！", G5Forms.Save(again));
             again.Close();
+            Assert.Equal("0,200", Main("NSPG_A_A105000", "C31") + "," + Main("NSPG_A_A105000", "D31"));
+            Assert.Equal("0,200,-200", Main("NSPG_A_A100000", "D15") + "," + Main("NSPG_A_A100000", "D16") + "," + Main("NSPG_A_A100000", "D19"));
         }
 
         [Fact]

@@ -204,33 +204,36 @@ namespace TaxCSYS.Tests
             TestDb.Fresh();
             StartServer();
             TestDb.SeedTaxpayer("T001");
-            string year = DateTime.Now.Year.ToString(), last = SessionName.Sbnd;
+            string last = SessionName.Sbnd;
             var form = new F_0102000_1 { sMethod = "Add" };
             TestDb.AnswerMessages(() => Open(form));
-            C<ComboBox>(form, "x_cbxNIANDU").SelectedItem = year;
+            C<ComboBox>(form, "x_cbxNIANDU").SelectedItem = last;
             C<ComboBox>(form, "x_cbxZSFS").SelectedIndex = 0;
-            C<ComboBox>(form, "x_cbxSBFS").SelectedIndex = 0;
+            C<ComboBox>(form, "x_cbxSBFS").SelectedIndex = 2;
             C<ComboBox>(form, "x_cbxFZJG").SelectedIndex = 1;
             C<ComboBox>(form, "x_cbxD201").SelectedIndex = 0;
             var messages = TestDb.AnswerMessages(() => C<Button>(form, "btnSave").PerformClick());
 
             Assert.Equal(new[] { "保存成功！" }, messages);
-            string where = " where NSRLSH='T001' and NIANDU='" + year + "' and PID=2";
+            string where = " where NSRLSH='T001' and NIANDU='" + last + "' and PID=2";
             Assert.Equal(1, DataBaseCmd.GetRecordCount("select * from SYS_PERIOD" + where));
             Assert.Equal(DataBaseCmd.GetRecordCount("select * from SYS_MENU where CANFILL='1'"), DataBaseCmd.GetRecordCount("select * from SYS_TABLE" + where));
             Assert.Equal(27, DataBaseCmd.GetRecordCount("select * from NSPG_A_A105081" + where));
             Assert.Equal(7, DataBaseCmd.GetRecordCount("select * from NSPG_A_A107020" + where));
             Assert.Equal(1, DataBaseCmd.GetRecordCount("select * from NSPG_A_A100000" + where));
 
-            form = new F_0102000_1 { sMethod = "Edit", sSelectedNIANDU = year };
+            // the second period of the year chosen in the main window, which sets SessionName.PID
+            SessionName.PID = 2;
+            form = new F_0102000_1 { sMethod = "Edit", sSelectedNIANDU = last };
             Open(form);
+            Assert.Equal("3:补充申报", C<ComboBox>(form, "x_cbxSBFS").Text);
             C<ComboBox>(form, "x_cbxSBFS").SelectedIndex = 1;
             string sbfs = C<ComboBox>(form, "x_cbxSBFS").Text;
             messages = TestDb.AnswerMessages(() => C<Button>(form, "btnSave").PerformClick());
 
             Assert.Equal(new[] { "保存成功！" }, messages);
             Assert.Equal(sbfs, Value("select * from SYS_PERIOD" + where, "SBFS"));
-            Assert.Equal(1, DataBaseCmd.GetRecordCount("select * from SYS_PERIOD where NSRLSH='T001' and NIANDU='" + last + "' and PID=1"));
+            Assert.Equal("", Value("select * from SYS_PERIOD where NSRLSH='T001' and NIANDU='" + last + "' and PID=1", "SBFS"));
         }
     }
 }
