@@ -42,7 +42,7 @@ namespace TaxCSYS
             lcnConnection.Open();
             System.Data.OleDb.OleDbDataAdapter ldaTemp = new System.Data.OleDb.OleDbDataAdapter(CmdSQL, lcnConnection);
             Count = ldaTemp.Fill(ds);
-            dt = ds.Tables[0];
+            dt.Merge(ds.Tables[0]);
             lcnConnection.Close();
             ldaTemp.Dispose();
             ds.Dispose();
@@ -200,12 +200,10 @@ namespace TaxCSYS
             lcnConnection.Open();
             ldaTemp = new System.Data.OleDb.OleDbDataAdapter(CmdSQL, lcnConnection);
             System.Data.OleDb.OleDbCommandBuilder lcmTemp = new System.Data.OleDb.OleDbCommandBuilder(ldaTemp);
-            Count = ldaTemp.Fill(dt);
-            // Fill runs before Update, so dt gets the current rows first. The command builder
-            // derives insert, update and delete commands from CmdSQL, so the query must select
-            // from one table and include its primary key. The return value is the number of rows
-            // filled, not the number written back.
-            ldaTemp.Update(dt);
+            // The command builder derives insert, update and delete commands from CmdSQL, so the
+            // query must select from one table and include its primary key. The return value is
+            // the number of rows written back.
+            Count = ldaTemp.Update(dt);
             lcnConnection.Close();
             ldaTemp.Dispose();
             lcmTemp.Dispose();
