@@ -38,8 +38,7 @@ namespace TaxCSYS
             conn.Open();
 
             OleDbDataAdapter da = new OleDbDataAdapter(CmdSQL, conn);
-            _count = da.Fill(ds);
-            dt = ds.Tables[0];
+            _count = da.Fill(dt);
             conn.Close();
 
             da.Dispose();
