@@ -225,7 +225,7 @@ namespace TaxCSYS
                 //如果是国税:国税汇算清缴减免的优惠的4个报表在这里做控制
 
                 DataBaseCmd.ExecSQL("UPDATE SYS_TABLE SET NEEDFILL='1',CHOICEFILL='1' " + TreeWhere + " AND CODE IN ('A100010','A100091','A100092','A100093')");
-                DataBaseCmd.ExecSQL("UPDATE SYS_TABLE SET NEEDFILL='2',CHOICEFILL='0' " + TreeWhere + " AND CODE NOT IN ('A100010','A100091','A100092','A100093')");
+                DataBaseCmd.ExecSQL("UPDATE SYS_TABLE SET NEEDFILL='2',CHOICEFILL='0' " + TreeWhere + " AND CODE NOT IN ('A000000','A100010','A100091','A100092','A100093')");
 
             }
             else
@@ -233,7 +233,7 @@ namespace TaxCSYS
                 if (SessionName.Czfs == "核定征收")
                 {
                     DataBaseCmd.ExecSQL("UPDATE SYS_TABLE SET NEEDFILL='1',CHOICEFILL='1' " + TreeWhere + " AND CODE IN ('A100010','A100001')");
-                    DataBaseCmd.ExecSQL("UPDATE SYS_TABLE SET NEEDFILL='2',CHOICEFILL='0' " + TreeWhere + " AND CODE NOT IN ('A100010','A100001')");
+                    DataBaseCmd.ExecSQL("UPDATE SYS_TABLE SET NEEDFILL='2',CHOICEFILL='0' " + TreeWhere + " AND CODE NOT IN ('A000000','A100010','A100001')");
                     string Sdskce = DataBaseCmd.GetFieldValue("select * from SYS_USERTAX where NSRLSH='" + SessionName.Nsrlsh + "' and PID=" + SessionName.PID + "", "ZSFS").ToString();
                     if (Sdskce == "402" || Sdskce == "499" || Sdskce == "410")
                     {
@@ -245,7 +245,7 @@ namespace TaxCSYS
                 {
                     //个体 独资
                     DataBaseCmd.ExecSQL("UPDATE SYS_TABLE SET NEEDFILL='1',CHOICEFILL='1' " + TreeWhere + " AND CODE IN ('A100010','A100002','A100003')");
-                    DataBaseCmd.ExecSQL("UPDATE SYS_TABLE SET NEEDFILL='2',CHOICEFILL='0' " + TreeWhere + " AND CODE NOT IN ('A100010','A100002','A100003')");
+                    DataBaseCmd.ExecSQL("UPDATE SYS_TABLE SET NEEDFILL='2',CHOICEFILL='0' " + TreeWhere + " AND CODE NOT IN ('A000000','A100010','A100002','A100003')");
                 }
                 else
                 {
