@@ -187,7 +187,7 @@ namespace TaxCSYS
                 if (File.Exists(Application.StartupPath + "\\Template\\" + sTemplate + ".rpx"))
                 {
                     ActiveReport3 rep = new ActiveReport3();
-                    rep.LoadLayout("Template\\" + sTemplate + ".rpx");
+                    rep.LoadLayout(Application.StartupPath + "\\Template\\" + sTemplate + ".rpx");
 
                     OleDBDataSource theOleDBDataSource = new OleDBDataSource();
                     theOleDBDataSource.ConnectionString = DataBaseCmd.ConnStr;
