@@ -31,8 +31,8 @@ namespace TaxCSYS
                             sXml = sXml + "<R" + sxh + "D" + j.ToString() + ">" + ds105081.Tables[0].Rows[i]["D" + j.ToString()].ToString() + "</R" + sxh + "D" + j.ToString() + ">";
                     }
                 }
+                sXml = sXml + "<S1>" + ds105081.Tables[0].Rows[0]["S1"].ToString() + "</S1><S2>" + ds105081.Tables[0].Rows[0]["S2"].ToString() + "</S2>";
             }
-            sXml = sXml + "<S1>" + ds105081.Tables[0].Rows[0]["S1"].ToString() + "</S1><S2>" + ds105081.Tables[0].Rows[0]["S2"].ToString() + "</S2>";
 
             //公共赋值
             sXml = sXml + "</ROOT>";
@@ -162,10 +162,11 @@ namespace TaxCSYS
                     DataRow oRow = ds.Tables[0].Rows[0];
                     sXml = sXml + "<ROOT><NSRLSH>" + oRow["NSRSBH"].ToString() + "</NSRLSH><NSRMC>" + oRow["NSRMC"].ToString() + "</NSRMC>";
                     sXml = sXml + "<SBQQ>" + oRow["SBQQ"].ToString() + "</SBQQ><SBQZ>" + oRow["SBQZ"].ToString() + "</SBQZ>";
+                    sXml = sXml + "<ITEM>" + ITEM + "</ITEM><XH>" + t.ToString() + "</XH>";
 
                     foreach (DataRowView orow in ds.Tables[0].DefaultView)
                     {
-                        sXml = sXml + "<ITEM>" + ITEM + "</ITEM><XH>" + t.ToString() + "</XH><D" + orow["XH"].ToString() + ">" + orow["d" + t.ToString()].ToString() + "</D" + orow["XH"].ToString() + ">";
+                        sXml = sXml + "<D" + orow["XH"].ToString() + ">" + orow["d" + t.ToString()].ToString() + "</D" + orow["XH"].ToString() + ">";
                     }
                     sXml = sXml + "</ROOT>";
                 }
