@@ -39,6 +39,27 @@ namespace TaxCSYS
             return number.ToString(CultureInfo.InvariantCulture);
         }
 
+        private static string JsonText(string value)
+        {
+            StringBuilder sb = new StringBuilder(value.Length);
+            foreach (char c in value)
+            {
+                switch (c)
+                {
+                    case '"': sb.Append("\\\""); break;
+                    case '\\': sb.Append("\\\\"); break;
+                    case '\n': sb.Append("\\n"); break;
+                    case '\r': sb.Append("\\r"); break;
+                    case '\t': sb.Append("\\t"); break;
+                    default:
+                        if (c < 0x20) sb.Append("\\u").Append(((int)c).ToString("x4"));
+                        else sb.Append(c);
+                        break;
+                }
+            }
+            return sb.ToString();
+        }
+
         private static void InitSpecialTableData(string tableName, string sNSRLSH, string sNSRSBH, string sSbqq, string sSbqz, string sNiandu, string sPID)
         {
             string sSql = "";
@@ -276,9 +297,9 @@ namespace TaxCSYS
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
                     jsonBuilder.Append("\"");
-                    jsonBuilder.Append(dt.Columns[j].ColumnName);
+                    jsonBuilder.Append(JsonText(dt.Columns[j].ColumnName));
                     jsonBuilder.Append("\":\"");
-                    jsonBuilder.Append(dt.Rows[i][j].ToString());
+                    jsonBuilder.Append(JsonText(dt.Rows[i][j].ToString()));
                     jsonBuilder.Append("\",");
                 }
                 // This drops the comma left after the last field of the row.
@@ -287,7 +308,7 @@ namespace TaxCSYS
             }
             // This drops the comma left after the last row.
             jsonBuilder.Remove(jsonBuilder.Length - 1, 1);
-            jsonBuilder.Append("]");
+            jsonBuilder.Append(dt.Rows.Count > 0 ? "]]" : "]");
             jsonBuilder.Append("}");
             return jsonBuilder.ToString();
         }
