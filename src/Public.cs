@@ -49,7 +49,7 @@ namespace TaxCSYS
                 // children.
                 if ((control.Name.ToString() != "null") && (control.Name.Length > 5))
                 {
-                    if ((control.Name.Substring(0, 5).ToUpper() == "X_EDT") || (control.Name.Substring(0, 5).ToUpper() == "X_FCK") || (control.Name.Substring(0, 5).ToUpper() == "X_DAT") || (control.Name.Substring(0, 5).ToUpper() == "X_CBX")|| (control.Name.Substring(0, 5).ToUpper() == "X_CHK")|| (control.Name.Substring(0, 5).ToUpper() == "X_CLB"))
+                    if ((control.Name.Substring(0, 5).ToUpper() == "X_EDT") || (control.Name.Substring(0, 5).ToUpper() == "X_FCK") || (control.Name.Substring(0, 5).ToUpper() == "X_DAT") || (control.Name.Substring(0, 5).ToUpper() == "X_CBX")|| (control.Name.Substring(0, 5).ToUpper() == "X_CHK")|| (control.Name.Substring(0, 5).ToUpper() == "X_CLB") || (control.Name.Substring(0, 5).ToUpper() == "X_DTP"))
                     {                            
                         if (control.Name.Substring(0, 5).ToUpper() == "X_EDT")
                         {
@@ -117,6 +117,14 @@ namespace TaxCSYS
                             DateTimePicker t = (DateTimePicker)control;
                             dt.Rows[iRow][ColName] = t.Text;
                         }
+                        else if (ControlType == "dat")
+                        {
+                            if (control.GetType().ToString() == "System.Windows.Forms.TextBox")
+                            {
+                                TextBox t = (TextBox)control;
+                                dt.Rows[iRow][ColName] = t.Text;
+                            }
+                        }
                         else if (ControlType == "clb")
                         {
                             CheckedListBox chklstbx = (CheckedListBox)(control);
@@ -143,9 +151,9 @@ namespace TaxCSYS
                             }
                             else
                             {
-                                // This uses the list's SelectedValue rather than its checked
-                                // items.
-                                dt.Rows[iRow][ColName] = chklstbx.SelectedValue.ToString();
+                                // This uses the last checked item, or an empty string when none
+                                // is checked.
+                                dt.Rows[iRow][ColName] = chklstbx.CheckedItems.Count > 0 ? chklstbx.CheckedItems[chklstbx.CheckedItems.Count - 1].ToString() : "";
                             }
                         }
                         else if (ControlType == "chk")
@@ -649,7 +657,7 @@ namespace TaxCSYS
                             else
                             {
                                 Label t = (Label)control;
-                                if (!String.IsNullOrEmpty(dt.Rows[0][ColName].ToString()))
+                                if (!String.IsNullOrEmpty(dt.Rows[iRow][ColName].ToString()))
                                 {
                                     t.Text = String.Format("{0:yyyy-MM-dd}", DateTime.Parse(dt.Rows[iRow][ColName].ToString()));
                                 }
@@ -658,11 +666,23 @@ namespace TaxCSYS
                         else if (control.Name.Substring(0, 5).ToUpper() == "X_CBX")
                         {
                             ComboBox c = (ComboBox)control;
-                            // The emptiness and match checks read row 0, while the selection uses
-                            // the matched row.
-                            if (dt.Rows[0][ColName].ToString().Trim() != "" && c.FindString(dt.Rows[0][ColName].ToString()) >= 0)
+                            // The emptiness and match checks and the selection all use the
+                            // matched row.
+                            if (dt.Rows[iRow][ColName].ToString().Trim() != "" && c.FindString(dt.Rows[iRow][ColName].ToString()) >= 0)
                             {
                                 c.SelectedIndex = c.FindString(dt.Rows[iRow][ColName].ToString());
+                            }
+                        }
+                        else if (control.Name.Substring(0, 5).ToUpper() == "X_CHK")
+                        {
+                            CheckBox cb = (CheckBox)control;
+                            if (dt.Rows[iRow][ColName].ToString() == "1")
+                            {
+                                cb.Checked = true;
+                            }
+                            else if (dt.Rows[iRow][ColName].ToString() == "0")
+                            {
+                                cb.Checked = false;
                             }
                         }
                         else if (control.Name.Substring(0, 5).ToUpper() == "X_CLB")
