@@ -1049,7 +1049,6 @@ namespace TaxCSYS.ReportA
                         }
                         Public.TableFormula(sTableName);
 
-                        Public.SetSessionName(oldSessionNliId);
 #region                        //判断是否填写了分支机构基础信息表,如果填写了，则更新分支机构的信息
                         //原则上，分支机构基础信息不能进行编辑操作，否则就从未知编辑过来的，就必须在此处进行同步了
                         if (Public.checkTableIsFill("A", "A103000") == "1")
@@ -1073,6 +1072,7 @@ namespace TaxCSYS.ReportA
 
                         }
 #endregion
+                        Public.SetSessionName(oldSessionNliId);
                     }
                     MessageBox.Show("保存成功！");
                     bresult = true;
@@ -1512,7 +1512,7 @@ namespace TaxCSYS.ReportA
             string[] tmessage = message.Split('@');
             //业务代码
             string yewu_dm = tmessage[0].ToString();
-            string gxqybz = tmessage[4].ToString();
+            string gxqybz = tmessage.Length > 4 ? tmessage[4].ToString() : SessionName.GXQYBZ;
             SessionName.GXQYBZ = gxqybz;
             if (yewu_dm.Length > 1)
             {
