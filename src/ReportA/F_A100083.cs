@@ -81,8 +81,8 @@ namespace TaxCSYS.ReportA
         {
             Public.DigitalConvert(sender, e);
             // Accepts fullwidth '-' through '9' (U+FF0D–U+FF19) and ASCII '-' through '9'; both
-            // ranges also include '.' and '/'. Only these keys mark the form as changed.
-            if ((e.KeyChar >= 0xFF0D && e.KeyChar <= 0xFF19) || (e.KeyChar >= '-' && e.KeyChar <= '9'))
+            // ranges also include '.' and '/'. Only these keys and Backspace mark the form as changed.
+            if ((e.KeyChar >= 0xFF0D && e.KeyChar <= 0xFF19) || (e.KeyChar >= '-' && e.KeyChar <= '9') || e.KeyChar == '\b')
             {
                 bChange = true;
             }
