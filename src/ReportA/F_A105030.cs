@@ -256,7 +256,17 @@ namespace TaxCSYS.ReportA
         {
 
             // Nothing is written unless every column 9 value passes CheckData.
-            if (CheckData() == true)
+            bool bValid;
+            try
+            {
+                bValid = CheckData();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+            if (bValid == true)
             {
                 try
                 {
@@ -282,7 +292,7 @@ namespace TaxCSYS.ReportA
         {
             // Only column 9 of each row, including the total row J, is checked for negative
             // values. Checking stops at the first failing row and moves focus there. A blank or
-            // unparsable cell throws here, outside the try in btnSave_Click.
+            // unparsable cell throws here, and btnSave_Click catches it and shows the message.
             if (Double.Parse(x_edtA9.Text) < 0)
             {
                 MessageBox.Show("第1行第9列不能小于0");
