@@ -317,23 +317,23 @@ namespace TaxCSYS.ReportA {
             // Each row's amount credited this year may not exceed what remains after earlier
             // credits (column 4 − column 10). The first rule that fails stops the check, so only
             // one message is shown per save.
-            if (double.Parse(x_edtA11.Text) > double.Parse(x_edtA4.Text) - double.Parse(x_edtA10.Text)) {
+            if (Math.Round(double.Parse(x_edtA11.Text),2) > Math.Round(double.Parse(x_edtA4.Text) - double.Parse(x_edtA10.Text),2)) {
                 MessageBox.Show("第1行第11列应该小于等于第1行4列-第1行10列");
                 return false;
             }
-            if (double.Parse(x_edtB11.Text) > double.Parse(x_edtB4.Text) - double.Parse(x_edtB10.Text)) {
+            if (Math.Round(double.Parse(x_edtB11.Text),2) > Math.Round(double.Parse(x_edtB4.Text) - double.Parse(x_edtB10.Text),2)) {
                 MessageBox.Show("第2行第11列应该小于等于第2行4列-第2行10列");
                 return false;
             }
-            if (double.Parse(x_edtC11.Text) > double.Parse(x_edtC4.Text) - double.Parse(x_edtC10.Text)) {
+            if (Math.Round(double.Parse(x_edtC11.Text),2) > Math.Round(double.Parse(x_edtC4.Text) - double.Parse(x_edtC10.Text),2)) {
                 MessageBox.Show("第3行第11列应该小于等于第3行4列-第3行10列");
                 return false;
             }
-            if (double.Parse(x_edtD11.Text) > double.Parse(x_edtD4.Text) - double.Parse(x_edtD10.Text)) {
+            if (Math.Round(double.Parse(x_edtD11.Text),2) > Math.Round(double.Parse(x_edtD4.Text) - double.Parse(x_edtD10.Text),2)) {
                 MessageBox.Show("第4行第11列应该小于等于第4行4列-第4行10列");
                 return false;
             }
-            if (double.Parse(x_edtE11.Text) > double.Parse(x_edtE4.Text) - double.Parse(x_edtE10.Text)) {
+            if (Math.Round(double.Parse(x_edtE11.Text),2) > Math.Round(double.Parse(x_edtE4.Text) - double.Parse(x_edtE10.Text),2)) {
                 MessageBox.Show("第5行第11列应该小于等于第5行4列-第5行10列");
                 return false;
             }
@@ -373,8 +373,8 @@ namespace TaxCSYS.ReportA {
             // When this year's pre-credit tax (F2) covers everything still creditable from the
             // oldest year, that whole amount has to be used this year. A smaller figure is
             // rejected.
-            if (double.Parse(x_edtF2.Text) >= double.Parse(x_edtA4.Text) - double.Parse(x_edtA10.Text)) {
-                if (double.Parse(x_edtA11.Text) != double.Parse(x_edtA4.Text) - double.Parse(x_edtA10.Text)) {
+            if (Math.Round(double.Parse(x_edtF2.Text),2) >= Math.Round(double.Parse(x_edtA4.Text) - double.Parse(x_edtA10.Text),2)) {
+                if (Math.Round(double.Parse(x_edtA11.Text),2) != Math.Round(double.Parse(x_edtA4.Text) - double.Parse(x_edtA10.Text),2)) {
                     MessageBox.Show("第6行第2列≥第1行第4列-第1行第10列时，第1行第11列=第4列-第10列");
                     return false;
                 }
