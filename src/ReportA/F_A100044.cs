@@ -2009,10 +2009,10 @@ namespace TaxCSYS.ReportA
         private void x_edtD1_KeyPress(object sender, KeyPressEventArgs e)
         {
             Public.DigitalConvert(sender, e);
-            // Only digit-range keys mark the form as changed. This covers ASCII '-' through '9'
-            // and the full-width range from U+FF0D to U+FF19. The check runs after DigitalConvert
-            // has seen the key.
-            if (((e.KeyChar >= '\xff0d') && (e.KeyChar <= '\xff19')) || ((e.KeyChar >= '-') && (e.KeyChar <= '9')))
+            // Only digit-range keys and Backspace mark the form as changed. This covers ASCII '-'
+            // through '9' and the full-width range from U+FF0D to U+FF19. The check runs after
+            // DigitalConvert has seen the key.
+            if (((e.KeyChar >= '\xff0d') && (e.KeyChar <= '\xff19')) || ((e.KeyChar >= '-') && (e.KeyChar <= '9')) || (e.KeyChar == '\b'))
             {
                 this.bChange = true;
             }

@@ -73,9 +73,9 @@ namespace TaxCSYS.ReportA
         private void x_edtD1_KeyPress(object sender, KeyPressEventArgs e)
         {
             Public.DigitalConvert(sender, e);
-            // bChange is set only for keys in these two ranges. Backspace and pasting do not mark
+            // bChange is set for keys in these two ranges and for Backspace. Pasting does not mark
             // the form as changed.
-            if (e.KeyChar >= 65293 && e.KeyChar <= 65305 || e.KeyChar >= 0X2D && e.KeyChar <= 0X39)//检测是否为数字、小数点或负号
+            if (e.KeyChar >= 65293 && e.KeyChar <= 65305 || e.KeyChar >= 0X2D && e.KeyChar <= 0X39 || e.KeyChar == '\b')//检测是否为数字、小数点或负号
             {
                 bChange = true;
             }

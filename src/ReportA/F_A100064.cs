@@ -79,9 +79,10 @@ namespace TaxCSYS.ReportA {
 
         private void x_edtD1_KeyPress(object sender, KeyPressEventArgs e) {
             Public.DigitalConvert(sender, e);
-            // Only keys from '-' to '9', or the same span shifted up by 65248 (45+65248=65293,
-            // 57+65248=65305), mark the sheet as changed. Other keys leave bChange as it is.
-            if ((((e.KeyChar >= 65293) && (e.KeyChar <= 65305)) || ((e.KeyChar >= '-') && (e.KeyChar <= '9')))) {
+            // Only keys from '-' to '9', the same span shifted up by 65248 (45+65248=65293,
+            // 57+65248=65305) and Backspace mark the sheet as changed. Other keys leave bChange as
+            // it is.
+            if ((((e.KeyChar >= 65293) && (e.KeyChar <= 65305)) || ((e.KeyChar >= '-') && (e.KeyChar <= '9')) || (e.KeyChar == '\b'))) {
                 this.bChange = true;
             }
         }

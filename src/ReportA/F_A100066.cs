@@ -72,9 +72,9 @@ namespace TaxCSYS.ReportA
         private void x_edtD1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             Public.DigitalConvert(sender, e);
-            // Keys 45–57 ('-' to '9') and their full-width forms 65293–65305 mark the sheet as
-            // changed; other keys do not.
-            if ((e.KeyChar >= 65293 && e.KeyChar <= 65305) || (e.KeyChar >= 45 && e.KeyChar <= 57))
+            // Keys 45–57 ('-' to '9'), their full-width forms 65293–65305 and Backspace mark the
+            // sheet as changed; other keys do not.
+            if ((e.KeyChar >= 65293 && e.KeyChar <= 65305) || (e.KeyChar >= 45 && e.KeyChar <= 57) || e.KeyChar == '\b')
             {
                 bChange = true;
             }
