@@ -181,7 +181,9 @@ namespace TaxCSYS.Tests
             Fresh();
             Form f = Ui.Open(code);
             TextBox t = Ui.Find<TextBox>(f, Input(code));
-            Ui.Type(t, '9');
+            // shortening "90" with Backspace is a change too
+            t.Text = "90";
+            Ui.Type(t, '\b');
             t.Text = "9";
             var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick(), DialogResult.Yes);
             Assert.Equal(new[] { "数据已修改，是否保存？", "保存成功！" }, msgs);

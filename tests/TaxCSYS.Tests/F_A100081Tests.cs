@@ -140,7 +140,9 @@ namespace TaxCSYS.Tests
             Fresh();
             Form f = Ui.Open(code);
             TextBox t = Ui.Find<TextBox>(f, "x_edt" + col);
-            Ui.Type(t, '9');
+            // shortening "90" with Backspace is a change too
+            t.Text = "90";
+            Ui.Type(t, '\b');
             t.Text = "9";
             var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnClose").PerformClick(), DialogResult.Yes);
             Assert.Equal("数据已修改，是否保存？", msgs[0]);
@@ -183,6 +185,21 @@ namespace TaxCSYS.Tests
             Fresh();
             Form f = Ui.Open(code);
             Assert.Equal(Table(code), Printed(f));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void A107050_CreditOfExactlyWhatRemainsInCentsSaves()
+        {
+            Fresh();
+            Form f = Ui.Open("A107050");
+            Ui.Find<TextBox>(f, "x_edtA3").Text = "3";
+            Ui.Find<TextBox>(f, "x_edtA5").Text = "0.1";
+            // column 4 (0.30) less column 10 (0.10)
+            Ui.Find<TextBox>(f, "x_edtA11").Text = "0.2";
+            var msgs = TestDb.AnswerMessages(() => Ui.Find<Button>(f, "btnSave").PerformClick());
+            Assert.Contains("保存成功！", msgs);
+            Assert.Equal(0.2, double.Parse(Cell("A107050", "A11")));
             f.Dispose();
         }
 

@@ -26,6 +26,7 @@ namespace TaxCSYS.Tests
             Assert.Equal(1, SessionName.PID);
             ListViewItem a000000 = tables.Items.Cast<ListViewItem>().Single(i => i.Text == "A000000");
             Assert.Equal("企业基础信息表", a000000.SubItems[1].Text);
+            Assert.Equal("必填", a000000.SubItems[2].Text);
             Assert.Equal("必填", tables.Items.Cast<ListViewItem>().Single(i => i.Text == "A100010").SubItems[2].Text);
             Assert.Equal(DataBaseCmd.GetRecordCount("select * from SYS_MENU where CANFILL='1'"), tables.Items.Count);
             main.Close();
