@@ -175,7 +175,10 @@ namespace TaxCSYS.Tests
             StartServer();
             F_0101000_1 form = null;
             TestDb.AnswerMessages(() => { form = Checked(Known); Fill(form, "13-农副食品加工业"); C<Button>(form, "btnSave").PerformClick(); }, DialogResult.Yes);
-            Public.SetSessionName("10114201000000101");
+            // another taxpayer is current, with its A103000 filled in: editing this one leaves that alone
+            TestDb.SeedTaxpayer("T001");
+            DataBaseCmd.ExecSQL("insert into SYS_TABLE(NSRLSH,NIANDU,PID,TABLENAME,CODE,ISFILL) values('T001','" + SessionName.Sbnd + "',1,'NSPG_A_A103000','A103000','1')");
+            DataBaseCmd.ExecSQL("update NSPG_A_A103000 set D2=5 where NSRLSH='T001'");
 
             form = new F_0101000_1 { sMethod = "Edit", sSelectedNsrlsh = "10114201000000101" };
             Open(form);
@@ -189,6 +192,8 @@ namespace TaxCSYS.Tests
             DataRow a = DataBaseCmd.OpenSQLdt("select * from NSPG_A_A000000 where NSRLSH='10114201000000101' and PID=1").Rows[0];
             Assert.Equal(120, Convert.ToInt32(a["D104"]));
             Assert.Equal(800.0, Convert.ToDouble(a["D105"]));
+            Assert.Equal("T001", SessionName.Nsrlsh);
+            Assert.Equal("5", Value("select * from NSPG_A_A103000 where NSRLSH='T001'", "D2"));
 
             DataBaseCmd.ExecSQL("delete from SYS_USERTAX");
             form = new F_0101000_1 { sMethod = "Edit", sSelectedNsrlsh = "10114201000000101" };
