@@ -1041,7 +1041,7 @@ namespace TaxCSYS.ReportA
                             DataBaseCmd.ExecSQL(sql);
                         }
                         //修改资料时修改A103000报表
-                        string oldSessionNliId = SessionName.Nsrlsh;
+                        string sOldNsrlsh = SessionName.Nsrlsh;
                         Public.SetSessionName(SessionName.Nsrlsh);
                         if (SessionName.Nsrlsh != x_edtNSRLSH.Text)
                         {
@@ -1072,7 +1072,7 @@ namespace TaxCSYS.ReportA
 
                         }
 #endregion
-                        Public.SetSessionName(oldSessionNliId);
+                        Public.SetSessionName(sOldNsrlsh);
                     }
                     MessageBox.Show("保存成功！");
                     bresult = true;
@@ -1503,10 +1503,9 @@ namespace TaxCSYS.ReportA
         /// <returns></returns>
         private bool GetZA(string sNSRLSH)
         {
-            bool breuslt = false;
+            bool bResult = false;
             ReadNewsService rns = new ReadNewsService();
-            string sYoukuu = rns.queryZsfsAndLrl(sNSRLSH, Public.sWSKey);
-            string message = sYoukuu;
+            string message = rns.queryZsfsAndLrl(sNSRLSH, Public.sWSKey);
             //返回的数据格式如下：业务代码一@业务代码二@...@业务代码三@征收方式@游宽所得率@预交所得率
             //业务代码:国家标准52行业代码，非52行业为900；900为税收标准业务代码，其他三种以4开头
             string[] tmessage = message.Split('@');
@@ -1549,13 +1548,13 @@ namespace TaxCSYS.ReportA
                 this.x_cbxZSFS.Visible = false;
                 this.label10.Visible = false;
             }
-            if (sYoukuu.Length > 0)
+            if (message.Length > 0)
             {
-                sZAMessage = sYoukuu;
-                breuslt = true;
+                sZAMessage = message;
+                bResult = true;
             }
            
-            return breuslt;
+            return bResult;
         }
         /// <summary>
         /// 保存征收方式
