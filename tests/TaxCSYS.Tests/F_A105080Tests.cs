@@ -7,7 +7,7 @@ using Xunit;
 namespace TaxCSYS.Tests
 {
     /// <summary>Helpers of the A105080 / A105081 / A107020 form tests.</summary>
-    static class G5Forms
+    static class RowForms
     {
         /// <summary>A fresh registered taxpayer's period, the rows of its tables changed by sql, then the form shown.</summary>
         public static T Open<T>(params string[] sql) where T : Form, new()
@@ -88,27 +88,27 @@ namespace TaxCSYS.Tests
         [Fact]
         public void Open_shows_the_saved_values_and_the_header()
         {
-            var f = G5Forms.Open<F_A105080>("update " + T + " set D1=1234.5, S1='A折旧年限,C计提原值' where XH=2");
-            Assert.Equal("1,234.50", G5Forms.C(f, "x_edtR02D1").Text);
-            var clb = (CheckedListBox)G5Forms.C(f, "x_clbR02S1");
+            var f = RowForms.Open<F_A105080>("update " + T + " set D1=1234.5, S1='A折旧年限,C计提原值' where XH=2");
+            Assert.Equal("1,234.50", RowForms.C(f, "x_edtR02D1").Text);
+            var clb = (CheckedListBox)RowForms.C(f, "x_clbR02S1");
             Assert.Equal(new[] { "A折旧年限", "C计提原值" }, clb.CheckedItems.Cast<object>().Select(o => o.ToString()));
-            Assert.Equal("测试公司", G5Forms.C(f, "lblName").Text);
-            Assert.Equal("91420100T001", G5Forms.C(f, "x_edtR01NSRSBH").Text);
-            Assert.Equal((DateTime.Now.Year - 1) + "-12-31", G5Forms.C(f, "X_datR01SBQZ").Text);
+            Assert.Equal("测试公司", RowForms.C(f, "lblName").Text);
+            Assert.Equal("91420100T001", RowForms.C(f, "x_edtR01NSRSBH").Text);
+            Assert.Equal((DateTime.Now.Year - 1) + "-12-31", RowForms.C(f, "X_datR01SBQZ").Text);
             f.Close();
         }
 
         [Fact]
         public void Typing_updates_the_totals_and_the_adjustment()
         {
-            var f = G5Forms.Open<F_A105080>();
-            G5Forms.Type(f, "x_edtR02D2", "300");
-            G5Forms.Type(f, "x_edtR12D2", "50");
-            G5Forms.Type(f, "x_edtR02D5", "100");
-            Assert.Equal("300.00", G5Forms.C(f, "x_edtR01D2").Text);
-            Assert.Equal("350.00", G5Forms.C(f, "x_edtR27D2").Text);
-            Assert.Equal("200.00", G5Forms.C(f, "x_edtR02D9").Text);
-            Assert.Equal("250.00", G5Forms.C(f, "x_edtR27D9").Text);
+            var f = RowForms.Open<F_A105080>();
+            RowForms.Type(f, "x_edtR02D2", "300");
+            RowForms.Type(f, "x_edtR12D2", "50");
+            RowForms.Type(f, "x_edtR02D5", "100");
+            Assert.Equal("300.00", RowForms.C(f, "x_edtR01D2").Text);
+            Assert.Equal("350.00", RowForms.C(f, "x_edtR27D2").Text);
+            Assert.Equal("200.00", RowForms.C(f, "x_edtR02D9").Text);
+            Assert.Equal("250.00", RowForms.C(f, "x_edtR27D9").Text);
             f.Close();
         }
 
@@ -120,26 +120,26 @@ namespace TaxCSYS.Tests
         [Fact]
         public void Save_writes_the_cells_and_the_ticked_reasons_which_reload_and_save_again()
         {
-            var f = G5Forms.Open<F_A105080>();
-            G5Forms.Type(f, "x_edtR02D1", "1000");
-            G5Forms.Type(f, "x_edtR02D2", "100");
-            G5Forms.Type(f, "x_edtR02D4", "1000");
-            ((CheckedListBox)G5Forms.C(f, "x_clbR02S1")).SetItemChecked(1, true);
-            Assert.Contains("保存成功！", G5Forms.Save(f));
+            var f = RowForms.Open<F_A105080>();
+            RowForms.Type(f, "x_edtR02D1", "1000");
+            RowForms.Type(f, "x_edtR02D2", "100");
+            RowForms.Type(f, "x_edtR02D4", "1000");
+            ((CheckedListBox)RowForms.C(f, "x_clbR02S1")).SetItemChecked(1, true);
+            Assert.Contains("保存成功！", RowForms.Save(f));
             f.Close();
-            Assert.Equal("1000", G5Forms.Db(T, 2, "D1"));
-            Assert.Equal("100", G5Forms.Db(T, 1, "D9"));
-            Assert.Equal("B折旧方法", G5Forms.Db(T, 2, "S1"));
-            Assert.Equal("1", G5Forms.IsFill(T));
+            Assert.Equal("1000", RowForms.Db(T, 2, "D1"));
+            Assert.Equal("100", RowForms.Db(T, 1, "D9"));
+            Assert.Equal("B折旧方法", RowForms.Db(T, 2, "S1"));
+            Assert.Equal("1", RowForms.IsFill(T));
 
             Assert.Equal("100,0", Main("NSPG_A_A105000", "C31") + "," + Main("NSPG_A_A105000", "D31"));
 
             var again = new F_A105080();
             again.Show();
-            Assert.True(((CheckedListBox)G5Forms.C(again, "x_clbR02S1")).GetItemChecked(1));
+            Assert.True(((CheckedListBox)RowForms.C(again, "x_clbR02S1")).GetItemChecked(1));
             // the adjustment turns negative: A105000 line 31 and the main table follow it
-            G5Forms.Type(again, "x_edtR02D5", "300");
-            Assert.Contains("保存成功！", G5Forms.Save(again));
+            RowForms.Type(again, "x_edtR02D5", "300");
+            Assert.Contains("保存成功！", RowForms.Save(again));
             again.Close();
             Assert.Equal("0,200", Main("NSPG_A_A105000", "C31") + "," + Main("NSPG_A_A105000", "D31"));
             Assert.Equal("0,200,-200", Main("NSPG_A_A100000", "D15") + "," + Main("NSPG_A_A100000", "D16") + "," + Main("NSPG_A_A100000", "D19"));
@@ -148,21 +148,21 @@ namespace TaxCSYS.Tests
         [Fact]
         public void A_positive_adjustment_without_a_reason_is_refused_and_nothing_saved()
         {
-            var f = G5Forms.Open<F_A105080>();
-            G5Forms.Type(f, "x_edtR02D1", "1000");
-            G5Forms.Type(f, "x_edtR02D2", "100");
-            G5Forms.Type(f, "x_edtR02D4", "1000");
-            Assert.Equal(new[] { "第2行9列大于0时，第十列不能为空" }, G5Forms.Save(f));
+            var f = RowForms.Open<F_A105080>();
+            RowForms.Type(f, "x_edtR02D1", "1000");
+            RowForms.Type(f, "x_edtR02D2", "100");
+            RowForms.Type(f, "x_edtR02D4", "1000");
+            Assert.Equal(new[] { "第2行9列大于0时，第十列不能为空" }, RowForms.Save(f));
             f.Close();
-            Assert.Equal("0", G5Forms.Db(T, 2, "D1"));
+            Assert.Equal("0", RowForms.Db(T, 2, "D1"));
         }
 
         [Fact]
         public void Close_after_a_change_asks_to_save()
         {
-            var f = G5Forms.Open<F_A105080>();
-            G5Forms.Type(f, "x_edtR02D1", "5");
-            Assert.Equal(new[] { "数据已修改，是否保存？" }, G5Forms.Close(f));
+            var f = RowForms.Open<F_A105080>();
+            RowForms.Type(f, "x_edtR02D1", "5");
+            Assert.Equal(new[] { "数据已修改，是否保存？" }, RowForms.Close(f));
             Assert.True(f.IsDisposed);
         }
 
@@ -171,18 +171,18 @@ namespace TaxCSYS.Tests
         {
             TestDb.Fresh();
             TestDb.SeedTaxpayer();
-            G5Forms.Lock();
+            RowForms.Lock();
             var f = new F_A105080();
             f.Show();
-            Assert.False(G5Forms.C(f, "btnSave").Enabled);
+            Assert.False(RowForms.C(f, "btnSave").Enabled);
             f.Close();
         }
 
         [Fact]
         public void Print_opens_the_print_dialog_for_the_table()
         {
-            var f = G5Forms.Open<F_A105080>();
-            Assert.Equal(T, G5Forms.Print(f));
+            var f = RowForms.Open<F_A105080>();
+            Assert.Equal(T, RowForms.Print(f));
             f.Close();
         }
     }

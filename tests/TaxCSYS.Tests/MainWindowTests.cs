@@ -5,7 +5,7 @@ using Xunit;
 namespace TaxCSYS.Tests
 {
     /// <summary>
-    /// The start (issue 2): the main window over a fresh database.
+    /// The start: the main window over a fresh database.
     /// </summary>
     public class MainWindowTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace TaxCSYS.Tests
 {
     /// <summary>
-    /// Issue 3 jobs 1-3 through the forms: register a taxpayer (F_0101000_1 Add, 联网校验 against the
+    /// Through the forms: register a taxpayer (F_0101000_1 Add, 联网校验 against the
     /// tax bureau's stand-in), edit it, add and edit a tax period (F_0102000_1).
     /// </summary>
     public class TaxpayerTests : IDisposable
