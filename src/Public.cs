@@ -209,8 +209,7 @@ namespace TaxCSYS
             // Fields are written in batches of up to 100 columns per statement; iCount always adds
             // one batch, so an exact multiple of 100 ends with an empty batch that the
             // param.Length check skips.
-            int xXH = sMoneyItems.Count;
-            int iCount = (int)(sMoneyItems.Count / 100) + 1;
+            int iCount = sMoneyItems.Count / 100 + 1;
 
             int FromXh = 0;
             int ToXh = 0;

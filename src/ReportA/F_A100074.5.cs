@@ -74,8 +74,7 @@ namespace TaxCSYS.ReportA
         }
         private bool CheckData()
         {
-            bool blResult = true;
-            return blResult;
+            return true;
         }
         private void x_edtA1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {

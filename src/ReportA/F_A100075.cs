@@ -32,7 +32,7 @@ namespace TaxCSYS.ReportA
         {
             // The taxpayer serial number is quoted by doubling single quotes before being placed
             // in the SQL text, and the returned table fills the controls inside PanelCenter.
-            dt = Public.SetControlValue("select * from " + sTableName + " where NSRLSH='" + (SessionName.Nsrlsh + "").Replace("'", "''") + "' and PID=" + SessionName.PID, (Control)PanelCenter);
+            dt = Public.SetControlValue("select * from " + sTableName + " where NSRLSH='" + (SessionName.Nsrlsh + "").Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
         }
 
         void BindOther()
@@ -70,7 +70,7 @@ namespace TaxCSYS.ReportA
                     // and the status is not changed.
                     if (dt != null)
                     {
-                        dt = Public.SavePageControlValue((Control)PanelCenter, dt, sTableName);
+                        dt = Public.SavePageControlValue(PanelCenter, dt, sTableName);
                         // The table status is set to "1" only after the page values have been
                         // written without an exception.
                         Public.SetTableStatus(sTableName, "1");

@@ -92,9 +92,8 @@ namespace TaxCSYS.ReportA
         }
         private bool CheckData()
         {
-            bool blResult = true;
             // Always passes, so a save is never blocked here.
-            return blResult;
+            return true;
         }
         private void x_edtA1_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
