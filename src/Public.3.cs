@@ -24,16 +24,16 @@ namespace TaxCSYS
             try  //103新增弥补亏损
             {
 
-                string sql3_3 = "";
-                DataTable ds3_3 = DataBaseCmd.OpenSQLdt("SELECT SUM(D7)AS S7 FROM  NSPG_A_A105080 " + wherestr3 + " AND XH IN (2,3,4,5,6,7) group by PID");//求汇总的弥补亏损之和
-                if (ds3_3.Rows.Count > 0)
+                string sSumD7 = "";
+                DataTable dtSumD7 = DataBaseCmd.OpenSQLdt("SELECT SUM(D7)AS S7 FROM  NSPG_A_A105080 " + wherestr3 + " AND XH IN (2,3,4,5,6,7) group by PID");//求汇总的弥补亏损之和
+                if (dtSumD7.Rows.Count > 0)
                 {
-                    sql3_3 = ds3_3.Rows[0]["S7"].ToString();
+                    sSumD7 = dtSumD7.Rows[0]["S7"].ToString();
                 }
 
-                if (sql3_3 != "")
+                if (sSumD7 != "")
                 {
-                    sql4 = "update NSPG_A_A105080 set D7= " + sql3_3 + wherestr3 + " AND XH IN(1,27)";
+                    sql4 = "update NSPG_A_A105080 set D7= " + sSumD7 + wherestr3 + " AND XH IN(1,27)";
                     DataBaseCmd.ExecSQL(sql4);
                 }
             }
@@ -295,7 +295,7 @@ namespace TaxCSYS
             string wherestr = " and NSRLSH='" + SessionName.Nsrlsh + "' AND NIANDU='" + SessionName.Sbnd + "' AND PID=" + SessionName.PID;
             string sql;
             string strValue;
-            double dsql;
+            double dblD50;
 
             try
             {
@@ -341,8 +341,8 @@ namespace TaxCSYS
                 {
                     if (double.Parse(strValue) > 0.03)
                     {   
-                        dsql = double.Parse(strValue);
-                        sql = "update NSPG_A_A100000 set D26 =" + dsql + " where 1=1 " + wherestr;   //此处不是朝着优惠项目审核表的D50这个字段的值赋值,而是朝着G15网页上的那个所有的数值赋值00000表单的第26行
+                        dblD50 = double.Parse(strValue);
+                        sql = "update NSPG_A_A100000 set D26 =" + dblD50 + " where 1=1 " + wherestr;   //此处不是朝着优惠项目审核表的D50这个字段的值赋值,而是朝着G15网页上的那个所有的数值赋值00000表单的第26行
                         DataBaseCmd.ExecSQL(sql);
                     }
                     else
