@@ -73,7 +73,7 @@ namespace TaxCSYS.Tests
             Set("NSPG_A_A105080", "D2=10,D9=-300", " and XH=27");
             Set("NSPG_A_A109000", "D11=-1234.567");
 
-            // Public.3.cs:47 and :49: a joined update touches only rows its join and filter keep.
+            // Public.Recalculation.cs:47 and :49: a joined update touches only rows its join and filter keep.
             DataBaseCmd.ExecSQL("UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET  A.A31=B.D2,A.B31=B.D5+B.D6,A.C31=B.D9,A.D31=0 " + wherestr1 + " AND B.D9>=0 AND B.XH=27");
             Assert.Equal("7", Cell("NSPG_A_A105000", "C31"));
             DataBaseCmd.ExecSQL("UPDATE NSPG_A_A105000 A,NSPG_A_A105080 B SET   A.A31=B.D2,A.B31=B.D5+B.D6,A.C31=0,A.D31=abs(B.D9) " + wherestr1 + " AND B.D9<0 AND B.XH=27");
@@ -81,11 +81,11 @@ namespace TaxCSYS.Tests
             Assert.Equal("300", Cell("NSPG_A_A105000", "D31"));
             Assert.Equal("10", Cell("NSPG_A_A105000", "A31"));
 
-            // Public.3.cs:157: a loss is shared out rounded to cents.
+            // Public.Recalculation.cs:157: a loss is shared out rounded to cents.
             DataBaseCmd.ExecSQL("Update NSPG_A_A109000 set D12=FormAt(D11*0.25,'####.##'),D13=FormAt(D11*0.25,'####.##') " + wherestr3 + " and D11<>0");
             Assert.Equal("-308.64", Cell("NSPG_A_A109000", "D12"));
 
-            // Public.3.cs:113: Jet's round takes a half cent to the even cent.
+            // Public.Recalculation.cs:113: Jet's round takes a half cent to the even cent.
             Set("NSPG_A_A100000", "D1=0.125");
             DataBaseCmd.ExecSQL("UPDATE NSPG_A_A100000 SET D10=round(D1-D2-D3-D4-D5-D6-D7+D8+D9,2)" + wherestr3);
             Assert.Equal("0.12", Cell("NSPG_A_A100000", "D10"));
