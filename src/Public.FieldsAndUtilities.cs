@@ -288,7 +288,7 @@ namespace TaxCSYS
         {
             System.Text.StringBuilder jsonBuilder = new System.Text.StringBuilder();
             jsonBuilder.Append("{\"");
-            jsonBuilder.Append(dt.TableName);
+            jsonBuilder.Append(JsonText(dt.TableName));
             jsonBuilder.Append("\":[");
             jsonBuilder.Append("[");
             for (int i = 0; i < dt.Rows.Count; i++)
