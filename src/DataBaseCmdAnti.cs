@@ -31,7 +31,6 @@ namespace TaxCSYS
 
         public static int OpenSQLdt(DataTable dt, string CmdSQL)
         {
-            DataSet ds = new DataSet();
             int _count = 0;
             OleDbConnection conn = new OleDbConnection();
             conn.ConnectionString = DataBaseCmdAnti.ConnStr;
@@ -42,7 +41,6 @@ namespace TaxCSYS
             conn.Close();
 
             da.Dispose();
-            ds.Dispose();
             conn.Dispose();
             return _count;
         }
