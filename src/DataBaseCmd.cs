@@ -35,17 +35,14 @@ namespace TaxCSYS
         }
         public static int OpenSQLdt(DataTable dt, string CmdSQL)//打开数据表
         {
-            DataSet ds = new DataSet();
             int Count = 0;
             System.Data.OleDb.OleDbConnection lcnConnection = new System.Data.OleDb.OleDbConnection();
             lcnConnection.ConnectionString = ConnStr;
             lcnConnection.Open();
             System.Data.OleDb.OleDbDataAdapter ldaTemp = new System.Data.OleDb.OleDbDataAdapter(CmdSQL, lcnConnection);
-            Count = ldaTemp.Fill(ds);
-            dt.Merge(ds.Tables[0]);
+            Count = ldaTemp.Fill(dt);
             lcnConnection.Close();
             ldaTemp.Dispose();
-            ds.Dispose();
             lcnConnection.Dispose();
             return Count;
         }
