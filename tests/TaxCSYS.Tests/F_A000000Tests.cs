@@ -59,6 +59,38 @@ namespace TaxCSYS.Tests
         }
 
         [Fact]
+        public void Open_reloads_a_permit_ID_type_in_every_shareholder_row()
+        {
+            TestDb.Fresh();
+            TestDb.SeedTaxpayer();
+            DataBaseCmd.ExecSQL("update NSPG_A_A000000 set GA2='210-港澳居民来往内地通行证',GB2='210-港澳居民来往内地通行证',GC2='210-港澳居民来往内地通行证',GD2='210-港澳居民来往内地通行证',GE2='210-港澳居民来往内地通行证'");
+            var f = new F_A000000();
+            f.Show();
+            foreach (char r in "ABCDE")
+                Assert.Equal("210-港澳居民来往内地通行证", Ui.Find<ComboBox>(f, "x_cbxG" + r + "2").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void D101_choice_of_a_head_office_keeps_item_2_unchecked()
+        {
+            var f = Open();
+            string zjg = SessionName.ZJG;
+            SessionName.ZJG = "1";
+            try
+            {
+                var d101 = Ui.Find<CheckedListBox>(f, "x_clbD101");
+                d101.SelectedIndex = 0;
+                Assert.False(d101.GetItemChecked(2));
+            }
+            finally
+            {
+                SessionName.ZJG = zjg;
+                f.Close();
+            }
+        }
+
+        [Fact]
         public void Edit_rejects_a_negative_share_and_filters_keys()
         {
             var f = Open();
