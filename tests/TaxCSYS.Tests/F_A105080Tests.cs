@@ -137,6 +137,8 @@ namespace TaxCSYS.Tests
             var again = new F_A105080();
             again.Show();
             Assert.True(((CheckedListBox)RowForms.C(again, "x_clbR02S1")).GetItemChecked(1));
+            // the reloaded ticks (no selection) still give the positive adjustment its reason
+            Assert.Contains("保存成功！", RowForms.Save(again));
             // the adjustment turns negative: A105000 line 31 and the main table follow it
             RowForms.Type(again, "x_edtR02D5", "300");
             Assert.Contains("保存成功！", RowForms.Save(again));
