@@ -172,12 +172,10 @@ namespace TaxCSYS
             conn.Open();
             da = new OleDbDataAdapter(CmdSQL, conn);
             // The command builder derives INSERT, UPDATE and DELETE from CmdSQL, so the select
-            // must cover a single table with a primary key.
+            // must cover a single table with a primary key. The returned count is the number of
+            // rows written back.
             OleDbCommandBuilder cb = new OleDbCommandBuilder(da);
-            // Fill loads the current rows into dt before Update runs, and the returned count is
-            // the number of rows that Fill added, not the number saved.
-            _count = da.Fill(dt);
-            da.Update(dt);
+            _count = da.Update(dt);
             conn.Close();
 
             da.Dispose();

@@ -59,6 +59,13 @@ namespace TaxCSYS.Tests
             Assert.Equal("1234567.89", Cell("NSPG_A_A105080", "D7", " and XH=2"));
             Assert.Equal("50.5", Cell("NSPG_A_A105080", "D7", " and XH=3"));
             Assert.Equal("0", Cell("NSPG_A_A105080", "D7", " and XH=4"));
+
+            // DataBaseCmdAnti writes an edited table back in the same way.
+            DataBaseCmdAnti.ConnStr = DataBaseCmd.ConnStr;
+            dt = DataBaseCmd.OpenSQLdt("select * from NSPG_A_A105080 where NSRLSH='T001' and PID=1 and XH=3");
+            dt.Rows[0]["D7"] = 60.5;
+            Assert.Equal(1, DataBaseCmdAnti.UpdateTable(dt, "select * from NSPG_A_A105080"));
+            Assert.Equal("60.5", Cell("NSPG_A_A105080", "D7", " and XH=3"));
         }
 
         /// <summary>The Jet rules the formulas rest on, through the formulas' own statements.</summary>
